@@ -1,0 +1,23 @@
+namespace WcfServiceLibrary.ContractTypes
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
+    public class AccountOrdersResponse : WcfServiceLibrary.ContractTypes.AccountResponse {
+        
+        private Order[] ordersField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public Order[] Orders {
+            get {
+                return this.ordersField;
+            }
+            set {
+                this.ordersField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.IO.Pipes;
+using System.IO;
+using System.Text;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using Microsoft.Win32.SafeHandles;
+using System.Threading;
+
+namespace WcfServiceLibrary
+{
+    public static class PipeHelper
+    {
+        private class PipeWriteThreadArg
+        {
+            public Stream Stream { get; set; }
+            public NamedPipeServerStream Pipe { get; set; }
+            public Logger Log { get; set; }
+        }
+
+        /// <summary>
+        /// Runs on its own thread for a single client. Errors are only logged, and on error the
+        /// pipe is not closed here.
+        /// </summary>
+        private static void pipeWrite(object arg)
+        {
+            PipeWriteThreadArg a = (PipeWriteThreadArg)arg;
+            try
+            {
+                a.Pipe.WaitForConnection();
+                Write(a.Stream, a.Pipe);
+                a.Pipe.WaitForPipeDrain();
+                a.Pipe.Close();
+            }
+            catch (Exception ex)
+            {
+                if (a.Log != null)
+                    a.Log.Error(String.Format("PipeServer: {0}", ex.Message));
+            }
+        }
+
+        public static string CreatePipeWriteThread(Stream stream, Logger log)
+        {
+            // A random GUID makes the pipe name unique, and the name is returned so another
+            // process can connect.
+            string pipeName = String.Format("GarbedorStream_{0}", Guid.NewGuid().ToString().Replace("-", ""));
+            NamedPipeServerStream pipe = new NamedPipeServerStream(pipeName, PipeDirection.InOut);
+
+            Thread t = new Thread(new ParameterizedThreadStart(pipeWrite));
+            t.Start(new PipeWriteThreadArg() { Stream = stream, Pipe = pipe, Log = log });
+
+            return pipeName;
+        }
+
+        /// <summary>
+        /// Frame format: an optional Size packet (int type, long length), then Data packets (int
+        /// type, int length, bytes). A read failure sends an Error packet (type, status, length,
+        /// UTF-16 message). An EOF type int always ends the stream.
+        /// </summary>
+        public static void Write(Stream src, Stream pipe)
+        {
+            BinaryWriter pipeWrite = new BinaryWriter(pipe);
+            byte[] buf = new byte[8192];
+            int len = 0;
+
+            try
+            {
+                // Streams that cannot report Length or Position just skip the Size packet.
+                long size = src.Length - src.Position;
+                pipeWrite.Write((int)PipeStream.PacketType.Size);
+                pipeWrite.Write(size);
+            }
+            catch {}
+
+            do
+            {
+                try
+                {
+                    // Read data
+                    len = src.Read(buf, 0, buf.Length);
+                    if (len > 0)
+                    {
+                        // Write packet in memory
+                        MemoryStream packetMemory = new MemoryStream();
+                        using (BinaryWriter packetWrite = new BinaryWriter(packetMemory))
+                        {
+                            packetWrite.Write((int)PipeStream.PacketType.Data);
+                            packetWrite.Write(len);
+                            packetWrite.Write(buf, 0, len);
+                        }
+
+                        // Write packet in pipe
+                        pipeWrite.Write(packetMemory.ToArray());
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // Write packet in memory
+                    byte[] msg = Encoding.Unicode.GetBytes(ex.Message);
+                    MemoryStream packetMemory = new MemoryStream();
+                    using (BinaryWriter packetWrite = new BinaryWriter(packetMemory))
+                    {
+                        packetWrite.Write((int)PipeStream.PacketType.Error);
+                        packetWrite.Write((int)PipeStream.DataStatus.Error);
+                        packetWrite.Write(msg.Length);
+                        packetWrite.Write(msg);
+                    }
+
+                    // Write packet in pipe
+                    pipeWrite.Write(packetMemory.ToArray());
+                }
+            }
+            while (len > 0);
+
+            pipeWrite.Write((int)PipeStream.PacketType.EOF);
+        }
+
+        /// <summary>
+        /// Copies Data payloads to dst until EOF or the end of the pipe. An Error packet is
+        /// rethrown with its message, and Size and unknown types are skipped without reading their
+        /// body.
+        /// </summary>
+        public static void Read(Stream pipe, Stream dst)
+        {
+            BinaryReader pipeRead = new BinaryReader(pipe);
+            BinaryWriter write = new BinaryWriter(dst);
+
+            while (true)
+            {
+                try
+                {
+                    PipeStream.PacketType pt = (PipeStream.PacketType)pipeRead.ReadInt32();
+
+                    switch (pt)
+                    {
+                        case PipeStream.PacketType.EOF:
+                            return;
+
+                        case PipeStream.PacketType.Data:
+                            int dataLen = pipeRead.ReadInt32();
+                            byte[] data = pipeRead.ReadBytes(dataLen);
+                            write.Write(data);
+                            break;
+                        case PipeStream.PacketType.Error:
+                            int status = pipeRead.ReadInt32();
+                            int msgLen = pipeRead.ReadInt32();
+                            byte[] msg = pipeRead.ReadBytes(msgLen);
+
+                            throw new Exception(Encoding.Unicode.GetString(msg));
+                    }
+                }
+                catch (EndOfStreamException)
+                {
+                    break;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace WcfServiceLibrary.Services
+{
+    internal partial class FacebookService : IService
+    {
+    }
+}

@@ -1,0 +1,119 @@
+namespace TortaTec.WcfService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChangeType", Namespace="http://schemas.datacontract.org/2004/07/WcfServiceLibrary")]
+    public enum ChangeType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Rename = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Delete = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateFileStream = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Create = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sort = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateImage = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateSecurity = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateMetadata = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateVideo = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknownAll = 11,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ErrorCode", Namespace="http://schemas.datacontract.org/2004/07/WcfServiceLibrary")]
+    public enum ErrorCode : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknownError = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotFound = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotAllowed = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequireAuthorization = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AccountNotFound = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SetAccessTokenNotCalled = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TryItAgain = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidAccount = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SharingViolation = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AccessDenied = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Aborted = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidPath = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SizeLimitReached = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FolderIsNotEmpty = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StreamError = 15,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AccountCredentialsInvalid = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserError = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AlreadyExist = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Renamed = 100000,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequiredRefresh = 100001,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ShowBuyButton = 1000003,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Cancelled = 1000004,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UICallback = 1000005,
+    }
+}
