@@ -69,7 +69,7 @@ namespace WcfServiceLibrary
             {
                 // Streams that cannot report Length or Position just skip the Size packet.
                 long size = src.Length - src.Position;
-                pipeWrite.Write((int)PipeStream.PacketType.Size);
+                pipeWrite.Write((int)PipeStream.PacketType.Header);
                 pipeWrite.Write(size);
             }
             catch {}
@@ -103,7 +103,7 @@ namespace WcfServiceLibrary
                     using (BinaryWriter packetWrite = new BinaryWriter(packetMemory))
                     {
                         packetWrite.Write((int)PipeStream.PacketType.Error);
-                        packetWrite.Write((int)PipeStream.DataStatus.Error);
+                        packetWrite.Write((int)PipeStream.PacketType.Error);
                         packetWrite.Write(msg.Length);
                         packetWrite.Write(msg);
                     }

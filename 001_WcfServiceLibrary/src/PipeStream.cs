@@ -123,6 +123,7 @@ namespace WcfServiceLibrary
 				{
 					case PacketType.EOF:
 						// EOF may return fewer bytes than requested, including zero.
+						EOF = true;
 						return readed;
 
 					case PacketType.Abort:

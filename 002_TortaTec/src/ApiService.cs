@@ -133,7 +133,7 @@ namespace TortaTec
 						if (Helper.ZpsHost.Protocol == "pipe")
 							binding = new NetNamedPipeBinding { MaxReceivedMessageSize = Int32.MaxValue, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.MaxValue, ReceiveTimeout = TimeSpan.MaxValue };
 						else if (Helper.ZpsHost.Protocol == "tcp")
-							binding = new NetTcpBinding { MaxReceivedMessageSize = Int32.MaxValue, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.MaxValue, ReceiveTimeout = TimeSpan.MaxValue };
+							binding = new NetTcpBinding { MaxReceivedMessageSize = Int32.MaxValue, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue), ReceiveTimeout = TimeSpan.MaxValue };
 
 						String ver = Helper.GetWcfServiceVersion();
 						// The version suffix is added only once per instance, even though clients
@@ -433,7 +433,7 @@ namespace TortaTec
 					Code = (UICallbackCode)a.Code,
 					Path = a.Path,
 					Message = a.Message,
-					Buttons = a.Buttons.Select(button => new UICallbackButton { CustomOp = button.CustomOp, Text = button.Text }).ToArray(),
+					Buttons = a.Buttons?.Select(button => new UICallbackButton { CustomOp = button.CustomOp, Text = button.Text }).ToArray(),
 				};
 
 			return null;
@@ -710,7 +710,7 @@ namespace TortaTec
 
 				// INFINITE means no timeout: the caller waits as long as the call and its single
 				// retry take. The wait result is not inspected.
-				UInt32 wait = WaitForSingleObject(signal.SafeWaitHandle.DangerousGetHandle(), INFINITE);
+				signal.WaitOne();
 				return response;
 			}
 		}
@@ -1119,7 +1119,7 @@ namespace TortaTec
 			return DoIt((throwTryItAgaing) => { AddHistory("DeleteAltStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.DeleteAltStream(path, name), throwTryItAgaing); });
 		}
 
-		public Response UpdateImage(string[] path, RotateFlipType rotateFlip, bool isAdobeRgb)
+		public Response UpdateImage(string[] path, System.Drawing.RotateFlipType rotateFlip, bool isAdobeRgb)
 		{
 			return DoIt((throwTryItAgaing) => { AddHistory("UpdateImage(path:{0}, rotateFlip:{1}, isAdobeRgb:{2})", Helper.FormatPath(path), rotateFlip, isAdobeRgb); return ToResponse(Api.UpdateImage(path, (TortaTec.WcfService.RotateFlipType)rotateFlip, isAdobeRgb), throwTryItAgaing); });
 		}

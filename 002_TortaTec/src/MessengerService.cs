@@ -86,7 +86,7 @@ namespace TortaTec
               tcpBinding.MaxReceivedMessageSize = Int32.MaxValue;
               tcpBinding.OpenTimeout = TimeSpan.MaxValue;
               tcpBinding.CloseTimeout = TimeSpan.MaxValue;
-              tcpBinding.SendTimeout = TimeSpan.MaxValue;
+              tcpBinding.SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue);
               tcpBinding.ReceiveTimeout = TimeSpan.MaxValue;
               binding = tcpBinding;
             }
@@ -258,7 +258,7 @@ namespace TortaTec
       });
 
       // Waits with no timeout on the raw event handle.
-      WaitForSingleObject(signal.SafeWaitHandle.DangerousGetHandle(), INFINITE);
+      signal.WaitOne();
 
       return response2;
     }

@@ -119,10 +119,10 @@ namespace WcfServiceLibrary.Cloud {
         System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t1> MoveAsync(string token, string[] src, string[] dst);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetConfig", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetConfigResponse")]
-        WcfServiceLibrary.Cloud.ResponseOfCloudConfigdAgBPl0t GetConfig(string zaToken, WcfServiceLibrary.Cloud.AppCode appCode, double appVersion, string deviceId, string culture);
+        WcfServiceLibrary.Cloud.ResponseOfCloudConfigdAgBPl0t GetConfig(string zaToken, WcfServiceLibrary.Messenger.AppCode appCode, double appVersion, string deviceId, string culture);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetConfig", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetConfigResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfCloudConfigdAgBPl0t> GetConfigAsync(string zaToken, WcfServiceLibrary.Cloud.AppCode appCode, double appVersion, string deviceId, string culture);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfCloudConfigdAgBPl0t> GetConfigAsync(string zaToken, WcfServiceLibrary.Messenger.AppCode appCode, double appVersion, string deviceId, string culture);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/CreateFolder", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/CreateFolderResponse")]
         WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t CreateFolder(string token, string[] parent, string name);
@@ -131,10 +131,10 @@ namespace WcfServiceLibrary.Cloud {
         System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t> CreateFolderAsync(string token, string[] parent, string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Delete", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse Delete(string token, string[] path);
+        WcfServiceLibrary.Messenger.EmptyResponse Delete(string token, string[] path);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Delete", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAsync(string token, string[] path);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAsync(string token, string[] path);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Restore", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/RestoreResponse")]
         WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t Restore(string token, string[] path);
@@ -143,16 +143,16 @@ namespace WcfServiceLibrary.Cloud {
         System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t> RestoreAsync(string token, string[] path);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAltStream", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAltStreamResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse DeleteAltStream(string token, string[] path, string name);
+        WcfServiceLibrary.Messenger.EmptyResponse DeleteAltStream(string token, string[] path, string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAltStream", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAltStreamResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAltStreamAsync(string token, string[] path, string name);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAltStreamAsync(string token, string[] path, string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAllStreams", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAllStreamsResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse DeleteAllStreams(string token, string[] path);
+        WcfServiceLibrary.Messenger.EmptyResponse DeleteAllStreams(string token, string[] path);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAllStreams", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/DeleteAllStreamsResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAllStreamsAsync(string token, string[] path);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAllStreamsAsync(string token, string[] path);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Copy", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/CopyResponse")]
         WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t Copy(string token, string[] src, string[] dst);
@@ -161,10 +161,10 @@ namespace WcfServiceLibrary.Cloud {
         System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t> CopyAsync(string token, string[] src, string[] dst);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Rename", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/RenameResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse Rename(string token, string[] path, string name);
+        WcfServiceLibrary.Messenger.EmptyResponse Rename(string token, string[] path, string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Rename", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/RenameResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> RenameAsync(string token, string[] path, string name);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> RenameAsync(string token, string[] path, string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetAccount", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/GetAccountResponse")]
         WcfServiceLibrary.Cloud.ResponseOfAccountdAgBPl0t GetAccount(string token);
@@ -233,27 +233,27 @@ namespace WcfServiceLibrary.Cloud {
         System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.ResponseOfItemdAgBPl0t> UpdateImageAsync(string token, string[] path, WcfServiceLibrary.Cloud.RotateFlipType rotateFlip, bool isAdobeRgb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/BeginTrans", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/BeginTransResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse BeginTrans(string token, WcfServiceLibrary.Cloud.TransType type);
+        WcfServiceLibrary.Messenger.EmptyResponse BeginTrans(string token, WcfServiceLibrary.Cloud.TransType type);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/BeginTrans", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/BeginTransResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> BeginTransAsync(string token, WcfServiceLibrary.Cloud.TransType type);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> BeginTransAsync(string token, WcfServiceLibrary.Cloud.TransType type);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Rollback", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/RollbackResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse Rollback(string token);
+        WcfServiceLibrary.Messenger.EmptyResponse Rollback(string token);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Rollback", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/RollbackResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> RollbackAsync(string token);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> RollbackAsync(string token);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Commit", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/CommitResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse Commit(string token);
+        WcfServiceLibrary.Messenger.EmptyResponse Commit(string token);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/Commit", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/CommitResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> CommitAsync(string token);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> CommitAsync(string token);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/OnClose", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/OnCloseResponse")]
-        WcfServiceLibrary.Cloud.EmptyResponse OnClose(string token);
+        WcfServiceLibrary.Messenger.EmptyResponse OnClose(string token);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://zps-cloud-api.quaretix.com/zps/v3/IApi/OnClose", ReplyAction="http://zps-cloud-api.quaretix.com/zps/v3/IApi/OnCloseResponse")]
-        System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> OnCloseAsync(string token);
+        System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> OnCloseAsync(string token);
     }
 }

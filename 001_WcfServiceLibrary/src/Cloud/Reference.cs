@@ -62,11 +62,11 @@ namespace WcfServiceLibrary.Cloud {
 			return base.Channel.MoveAsync(token, src, dst);
 		}
 		
-		public ResponseOfCloudConfigdAgBPl0t GetConfig(string zaToken, WcfServiceLibrary.Cloud.AppCode appCode, double appVersion, string deviceId, string culture) {
+		public ResponseOfCloudConfigdAgBPl0t GetConfig(string zaToken, WcfServiceLibrary.Messenger.AppCode appCode, double appVersion, string deviceId, string culture) {
 			return base.Channel.GetConfig(zaToken, appCode, appVersion, deviceId, culture);
 		}
 		
-		public System.Threading.Tasks.Task<ResponseOfCloudConfigdAgBPl0t> GetConfigAsync(string zaToken, WcfServiceLibrary.Cloud.AppCode appCode, double appVersion, string deviceId, string culture) {
+		public System.Threading.Tasks.Task<ResponseOfCloudConfigdAgBPl0t> GetConfigAsync(string zaToken, WcfServiceLibrary.Messenger.AppCode appCode, double appVersion, string deviceId, string culture) {
 			return base.Channel.GetConfigAsync(zaToken, appCode, appVersion, deviceId, culture);
 		}
 		
@@ -78,11 +78,11 @@ namespace WcfServiceLibrary.Cloud {
 			return base.Channel.CreateFolderAsync(token, parent, name);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse Delete(string token, string[] path) {
+		public WcfServiceLibrary.Messenger.EmptyResponse Delete(string token, string[] path) {
 			return base.Channel.Delete(token, path);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAsync(string token, string[] path) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAsync(string token, string[] path) {
 			return base.Channel.DeleteAsync(token, path);
 		}
 		
@@ -94,19 +94,19 @@ namespace WcfServiceLibrary.Cloud {
 			return base.Channel.RestoreAsync(token, path);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse DeleteAltStream(string token, string[] path, string name) {
+		public WcfServiceLibrary.Messenger.EmptyResponse DeleteAltStream(string token, string[] path, string name) {
 			return base.Channel.DeleteAltStream(token, path, name);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAltStreamAsync(string token, string[] path, string name) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAltStreamAsync(string token, string[] path, string name) {
 			return base.Channel.DeleteAltStreamAsync(token, path, name);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse DeleteAllStreams(string token, string[] path) {
+		public WcfServiceLibrary.Messenger.EmptyResponse DeleteAllStreams(string token, string[] path) {
 			return base.Channel.DeleteAllStreams(token, path);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> DeleteAllStreamsAsync(string token, string[] path) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> DeleteAllStreamsAsync(string token, string[] path) {
 			return base.Channel.DeleteAllStreamsAsync(token, path);
 		}
 		
@@ -118,11 +118,11 @@ namespace WcfServiceLibrary.Cloud {
 			return base.Channel.CopyAsync(token, src, dst);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse Rename(string token, string[] path, string name) {
+		public WcfServiceLibrary.Messenger.EmptyResponse Rename(string token, string[] path, string name) {
 			return base.Channel.Rename(token, path, name);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> RenameAsync(string token, string[] path, string name) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> RenameAsync(string token, string[] path, string name) {
 			return base.Channel.RenameAsync(token, path, name);
 		}
 		
@@ -214,35 +214,35 @@ namespace WcfServiceLibrary.Cloud {
 			return base.Channel.UpdateImageAsync(token, path, rotateFlip, isAdobeRgb);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse BeginTrans(string token, WcfServiceLibrary.Cloud.TransType type) {
+		public WcfServiceLibrary.Messenger.EmptyResponse BeginTrans(string token, WcfServiceLibrary.Cloud.TransType type) {
 			return base.Channel.BeginTrans(token, type);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> BeginTransAsync(string token, WcfServiceLibrary.Cloud.TransType type) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> BeginTransAsync(string token, WcfServiceLibrary.Cloud.TransType type) {
 			return base.Channel.BeginTransAsync(token, type);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse Rollback(string token) {
+		public WcfServiceLibrary.Messenger.EmptyResponse Rollback(string token) {
 			return base.Channel.Rollback(token);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> RollbackAsync(string token) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> RollbackAsync(string token) {
 			return base.Channel.RollbackAsync(token);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse Commit(string token) {
+		public WcfServiceLibrary.Messenger.EmptyResponse Commit(string token) {
 			return base.Channel.Commit(token);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> CommitAsync(string token) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> CommitAsync(string token) {
 			return base.Channel.CommitAsync(token);
 		}
 		
-		public WcfServiceLibrary.Cloud.EmptyResponse OnClose(string token) {
+		public WcfServiceLibrary.Messenger.EmptyResponse OnClose(string token) {
 			return base.Channel.OnClose(token);
 		}
 		
-		public System.Threading.Tasks.Task<WcfServiceLibrary.Cloud.EmptyResponse> OnCloseAsync(string token) {
+		public System.Threading.Tasks.Task<WcfServiceLibrary.Messenger.EmptyResponse> OnCloseAsync(string token) {
 			return base.Channel.OnCloseAsync(token);
 		}
 	}
@@ -258,13 +258,13 @@ namespace WcfServiceLibrary.Cloud {
 		private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 		
 		[System.Runtime.Serialization.OptionalFieldAttribute()]
-		private WcfServiceLibrary.Cloud.Error ErrorField;
+		private WcfServiceLibrary.Messenger.Error ErrorField;
 		
 		[System.Runtime.Serialization.OptionalFieldAttribute()]
 		private WcfServiceLibrary.Cloud.Item ObjectField;
 		
 		[System.Runtime.Serialization.OptionalFieldAttribute()]
-		private WcfServiceLibrary.Cloud.Error WarningField;
+		private WcfServiceLibrary.Messenger.Error WarningField;
 		
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -277,7 +277,7 @@ namespace WcfServiceLibrary.Cloud {
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public WcfServiceLibrary.Cloud.Error Error {
+		public WcfServiceLibrary.Messenger.Error Error {
 			get {
 				return this.ErrorField;
 			}
@@ -303,7 +303,7 @@ namespace WcfServiceLibrary.Cloud {
 		}
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public WcfServiceLibrary.Cloud.Error Warning {
+		public WcfServiceLibrary.Messenger.Error Warning {
 			get {
 				return this.WarningField;
 			}

@@ -72,17 +72,6 @@ namespace WcfServiceLibrary.ContractTypes {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/CloudLib")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.datacontract.org/2004/07/CloudLib", IsNullable=true)]
-    [System.Serializable()]
-    public enum MsgState : int {
-        
-        New = 0,
-        
-        Read = 1,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/System.Drawing")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.datacontract.org/2004/07/System.Drawing", IsNullable=true)]
     [System.Serializable()]
@@ -217,19 +206,6 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.Xml.Serialization.XmlRootAttribute("Video.State", Namespace="http://schemas.datacontract.org/2004/07/CloudLib.DB.Models", IsNullable=true)]
     [System.Serializable()]
     public enum VideoState : int {
-        
-        InQueue = 0,
-        
-        Failed = 1,
-        
-        Ready = 2,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="Video.State", Namespace="http://schemas.datacontract.org/2004/07/ValmeRa.Web.Services.Wcf")]
-    [System.Xml.Serialization.XmlRootAttribute("Video.State", Namespace="http://schemas.datacontract.org/2004/07/ValmeRa.Web.Services.Wcf", IsNullable=true)]
-    [System.Serializable()]
-    public enum VideoState1 : int {
         
         InQueue = 0,
         

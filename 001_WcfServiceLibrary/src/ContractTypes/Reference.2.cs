@@ -1,4 +1,4 @@
-namespace WcfServiceLibrary.ContractTypes {
+namespace WcfServiceLibrary.Miviria2 {
     
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
@@ -38,7 +38,7 @@ namespace WcfServiceLibrary.ContractTypes {
         private bool isSecretFieldSpecified;
         private System.Nullable<double> latitudeField;
         private bool latitudeFieldSpecified;
-        private WcfServiceLibrary.ContractTypes.Licence licenceField;
+        private WcfServiceLibrary.Miviria2.Licence licenceField;
         private int likeField;
         private bool likeFieldSpecified;
         private System.Nullable<double> longitudeField;
@@ -67,7 +67,7 @@ namespace WcfServiceLibrary.ContractTypes {
         private System.Nullable<int> tabIDField;
         private bool tabIDFieldSpecified;
         private string textField;
-        private WcfServiceLibrary.ContractTypes.AlbumType typeField;
+        private WcfServiceLibrary.Miviria2.AlbumType typeField;
         private bool typeFieldSpecified;
         private System.Nullable<System.DateTime> updatedField;
         private bool updatedFieldSpecified;
@@ -364,7 +364,7 @@ namespace WcfServiceLibrary.ContractTypes {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public WcfServiceLibrary.ContractTypes.Licence Licence {
+        public WcfServiceLibrary.Miviria2.Licence Licence {
             get {
                 return this.licenceField;
             }
@@ -648,7 +648,7 @@ namespace WcfServiceLibrary.ContractTypes {
             }
         }
         
-        public WcfServiceLibrary.ContractTypes.AlbumType Type {
+        public WcfServiceLibrary.Miviria2.AlbumType Type {
             get {
                 return this.typeField;
             }
@@ -821,7 +821,7 @@ namespace WcfServiceLibrary.ContractTypes {
         
         private string codeField;
         private string messageField;
-        private WcfServiceLibrary.ContractTypes.Photo resultField;
+        private WcfServiceLibrary.Miviria2.Photo resultField;
         private bool successField;
         private bool successFieldSpecified;
         
@@ -846,7 +846,7 @@ namespace WcfServiceLibrary.ContractTypes {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public WcfServiceLibrary.ContractTypes.Photo Result {
+        public WcfServiceLibrary.Miviria2.Photo Result {
             get {
                 return this.resultField;
             }

@@ -1,4 +1,5 @@
 namespace WcfServiceLibrary.ContractTypes {
+    using WcfServiceLibrary.Miviria2;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MSBuild", "17.13.26+f3741e9cf61280cd2276dda70a591116fc3a38a2")]
     [System.SerializableAttribute()]

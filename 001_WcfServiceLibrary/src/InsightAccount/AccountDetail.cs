@@ -14,37 +14,37 @@ namespace WcfServiceLibrary.InsightAccount {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.PostcardResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountDetailsResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountDetail[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Services))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.Services))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseUsagesResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseUsage[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseUsage))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.License))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseMlConfiguration))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseMlConfigurationOption))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountAvatarResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountAvatar))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountLicensesResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.AccountAvatarResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.AccountAvatar))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.AccountLicensesResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.License[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.MailingListSubscriptionsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.MailingListSubscription[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.MailingListSubscription))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.MailingListSubscriptionsResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.MailingListSubscription[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.MailingListSubscription))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.MailingCategories))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.EmailSubscriptionStates))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.NotificationsResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Notification[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Notification))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.NotificationDestinations))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.NotificationFlags))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.NotificationAction))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.NotificationStates))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccountOrdersResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Order[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Order))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.ServiceUsagesResponse))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.ServiceUsage[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.ServiceUsage))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.EmailSubscriptionStates))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.NotificationsResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.Notification[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.Notification))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.NotificationDestinations))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.NotificationFlags))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.NotificationAction))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.NotificationStates))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.AccountOrdersResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.Order[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.Order))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.ServiceUsagesResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.ServiceUsage[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.ServiceUsage))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.ServiceUsageStates))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.InvoiceFileResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.InvoiceFileResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.UpdateAppResponse))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Link))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.Link[]))]
@@ -57,7 +57,7 @@ namespace WcfServiceLibrary.InsightAccount {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.RecipientAddress))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.PostcardOrder))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.AccessTokenErrors))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.TokenTypes))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.ContractTypes.TokenTypes))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseSubscriptionState))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.LicenseType))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(WcfServiceLibrary.InsightAccount.ProductRegistrationDetails))]
@@ -78,7 +78,7 @@ namespace WcfServiceLibrary.InsightAccount {
         private string CodeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<WcfServiceLibrary.InsightAccount.Services> ServiceField;
+        private System.Nullable<WcfServiceLibrary.ContractTypes.Services> ServiceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> UniqueField;
@@ -110,7 +110,7 @@ namespace WcfServiceLibrary.InsightAccount {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<WcfServiceLibrary.InsightAccount.Services> Service {
+        public System.Nullable<WcfServiceLibrary.ContractTypes.Services> Service {
             get {
                 return this.ServiceField;
             }

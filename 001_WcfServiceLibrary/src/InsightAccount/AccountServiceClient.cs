@@ -133,12 +133,12 @@ namespace WcfServiceLibrary.InsightAccount
             return base.Channel.ResetPasswordAsync(ZAID, ZAEmail, ZAPassword, Language, NewPassword, Flags);
         }
         
-        public global::WcfServiceLibrary.InsightAccount.AccountResponse UpdateServiceUsage(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::WcfServiceLibrary.InsightAccount.Services Service, global::WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState)
+        public global::WcfServiceLibrary.InsightAccount.AccountResponse UpdateServiceUsage(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::WcfServiceLibrary.ContractTypes.Services Service, global::WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState)
         {
             return base.Channel.UpdateServiceUsage(ZAID, ZAEmail, ZAPassword, Language, Service, ServiceUsageState);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountResponse> UpdateServiceUsageAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::WcfServiceLibrary.InsightAccount.Services Service, global::WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountResponse> UpdateServiceUsageAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::WcfServiceLibrary.ContractTypes.Services Service, global::WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState)
         {
             return base.Channel.UpdateServiceUsageAsync(ZAID, ZAEmail, ZAPassword, Language, Service, ServiceUsageState);
         }
@@ -147,12 +147,12 @@ namespace WcfServiceLibrary.InsightAccount
         /// WCF turns the contract's parameter names into message element names. ZAEmailZAID on
         /// AccountService therefore has to stay as it is, even though other operations use ZAEmail.
         /// </summary>
-        public global::WcfServiceLibrary.InsightAccount.ServiceUsagesResponse GetServiceUsageState(global::System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.InsightAccount.Services> Service)
+        public global::WcfServiceLibrary.ContractTypes.ServiceUsagesResponse GetServiceUsageState(global::System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.ContractTypes.Services> Service)
         {
             return base.Channel.GetServiceUsageState(ZAID, ZAEmailZAID, ZAPassword, Language, Service);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.ServiceUsagesResponse> GetServiceUsageStateAsync(global::System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.InsightAccount.Services> Service)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.ContractTypes.ServiceUsagesResponse> GetServiceUsageStateAsync(global::System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.ContractTypes.Services> Service)
         {
             return base.Channel.GetServiceUsageStateAsync(ZAID, ZAEmailZAID, ZAPassword, Language, Service);
         }
@@ -181,22 +181,22 @@ namespace WcfServiceLibrary.InsightAccount
             return base.Channel.UpdateDetailAsync(ZAID, ZAEmail, ZAPassword, Language, Detail);
         }
         
-        public global::WcfServiceLibrary.InsightAccount.AccountDetailsResponse GetDetails(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.InsightAccount.Services> Service, string DetailCode)
+        public global::WcfServiceLibrary.InsightAccount.AccountDetailsResponse GetDetails(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.ContractTypes.Services> Service, string DetailCode)
         {
             return base.Channel.GetDetails(ZAID, ZAEmail, ZAPassword, Language, Service, DetailCode);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountDetailsResponse> GetDetailsAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.InsightAccount.Services> Service, string DetailCode)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountDetailsResponse> GetDetailsAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<global::WcfServiceLibrary.ContractTypes.Services> Service, string DetailCode)
         {
             return base.Channel.GetDetailsAsync(ZAID, ZAEmail, ZAPassword, Language, Service, DetailCode);
         }
         
-        public global::WcfServiceLibrary.InsightAccount.AccountAvatarResponse GetAvatar(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<uint> Width, global::System.Nullable<uint> Height, bool GetImageData)
+        public global::WcfServiceLibrary.ContractTypes.AccountAvatarResponse GetAvatar(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<uint> Width, global::System.Nullable<uint> Height, bool GetImageData)
         {
             return base.Channel.GetAvatar(ZAID, ZAEmail, ZAPassword, Language, Width, Height, GetImageData);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountAvatarResponse> GetAvatarAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<uint> Width, global::System.Nullable<uint> Height, bool GetImageData)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.ContractTypes.AccountAvatarResponse> GetAvatarAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<uint> Width, global::System.Nullable<uint> Height, bool GetImageData)
         {
             return base.Channel.GetAvatarAsync(ZAID, ZAEmail, ZAPassword, Language, Width, Height, GetImageData);
         }
@@ -221,12 +221,12 @@ namespace WcfServiceLibrary.InsightAccount
             return base.Channel.RegisterProductAsync(ZAID, ZAEmail, ZAPassword, Language, RegistrationDetails, Flags);
         }
         
-        public global::WcfServiceLibrary.InsightAccount.AccountLicensesResponse GetLicenses(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<int> LicenseProduct)
+        public global::WcfServiceLibrary.ContractTypes.AccountLicensesResponse GetLicenses(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<int> LicenseProduct)
         {
             return base.Channel.GetLicenses(ZAID, ZAEmail, ZAPassword, Language, LicenseProduct);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.AccountLicensesResponse> GetLicensesAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<int> LicenseProduct)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.ContractTypes.AccountLicensesResponse> GetLicensesAsync(global::System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, global::System.Nullable<int> LicenseProduct)
         {
             return base.Channel.GetLicensesAsync(ZAID, ZAEmail, ZAPassword, Language, LicenseProduct);
         }
@@ -249,12 +249,12 @@ namespace WcfServiceLibrary.InsightAccount
         /// Unlike the operations above, this one identifies the caller by access token, client,
         /// device and device profile rather than by ZAID, ZAEmail and ZAPassword.
         /// </summary>
-        public global::WcfServiceLibrary.InsightAccount.NotificationsResponse GetNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, global::WcfServiceLibrary.InsightAccount.NotificationDestinations DestinationFilter)
+        public global::WcfServiceLibrary.ContractTypes.NotificationsResponse GetNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, global::WcfServiceLibrary.ContractTypes.NotificationDestinations DestinationFilter)
         {
             return base.Channel.GetNotifications(AccessToken, ClientId, DeviceId, DeviceProfileId, GetDismissed, DestinationFilter);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.NotificationsResponse> GetNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, global::WcfServiceLibrary.InsightAccount.NotificationDestinations DestinationFilter)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.ContractTypes.NotificationsResponse> GetNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, global::WcfServiceLibrary.ContractTypes.NotificationDestinations DestinationFilter)
         {
             return base.Channel.GetNotificationsAsync(AccessToken, ClientId, DeviceId, DeviceProfileId, GetDismissed, DestinationFilter);
         }
@@ -263,12 +263,12 @@ namespace WcfServiceLibrary.InsightAccount
         /// Uses the same token-and-device identification as GetNotifications. The Notifications
         /// array goes in one message.
         /// </summary>
-        public global::WcfServiceLibrary.InsightAccount.NotificationsResponse UpdateNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, global::WcfServiceLibrary.InsightAccount.Notification[] Notifications)
+        public global::WcfServiceLibrary.ContractTypes.NotificationsResponse UpdateNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, global::WcfServiceLibrary.ContractTypes.Notification[] Notifications)
         {
             return base.Channel.UpdateNotifications(AccessToken, ClientId, DeviceId, DeviceProfileId, Notifications);
         }
         
-        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.InsightAccount.NotificationsResponse> UpdateNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, global::WcfServiceLibrary.InsightAccount.Notification[] Notifications)
+        public global::System.Threading.Tasks.Task<global::WcfServiceLibrary.ContractTypes.NotificationsResponse> UpdateNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, global::WcfServiceLibrary.ContractTypes.Notification[] Notifications)
         {
             return base.Channel.UpdateNotificationsAsync(AccessToken, ClientId, DeviceId, DeviceProfileId, Notifications);
         }

@@ -83,7 +83,7 @@ namespace WcfServiceLibrary.MessengerService
                            foreach (var _ in result.Object.Where(_ => _.Changed != null && !item.Messages.Any(__ => __.Id == _.Id)))
                            {
                               foreach (var changed in _.Changed)
-                                 WcfApiService.Changes.Add(changed, ItemType.Message, ChangeType.Add);
+                                 WcfApiService.Changes.Add(changed, ItemType.Folder | ItemType.File, ChangeType.Create);
                            }
 
                            // The cache is replaced wholesale, so after each successful poll it
@@ -184,7 +184,7 @@ namespace WcfServiceLibrary.MessengerService
          // thread that was already started.
          Helper.Lock(thread, () =>
          {
-            if (thread.ThreadState == ThreadState.Unstarted)
+            if (thread.ThreadState == System.Threading.ThreadState.Unstarted)
                thread.Start();
          });
       }

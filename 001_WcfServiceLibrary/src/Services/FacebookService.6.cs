@@ -7,7 +7,6 @@ namespace WcfServiceLibrary.Services
 {
     internal partial class FacebookService : IService
     {
-        private FacebookClient fb;
 
         public Response<Item> Get(string[] path)
         {

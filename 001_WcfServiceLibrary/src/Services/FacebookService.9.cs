@@ -272,12 +272,6 @@ namespace WcfServiceLibrary.Services
 		}
 		#endregion
 
-		/// <summary>
-		/// Static, so it is shared by every instance of the service and outlives any one of them;
-		/// each zaid keeps only the token stored last.
-		/// </summary>
-		private static Dictionary<ulong, string> LastToken = new Dictionary<ulong, string>();
-
 		private void StoreLastToken()
 		{
 			// Overwrites any token stored earlier for the same zaid.

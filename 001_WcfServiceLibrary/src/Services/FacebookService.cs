@@ -47,7 +47,7 @@ namespace WcfServiceLibrary.Services
                 {
                     if (LastToken[zaid] != fbToken)
                     {
-                        Cache.Instance.Clear();
+                        WcfApiService.Cache.Remove(null);
                     }
                 }
                 else

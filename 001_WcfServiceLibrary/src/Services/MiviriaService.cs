@@ -433,7 +433,7 @@ namespace WcfServiceLibrary.Services
             item.DisplayName = photo.Name;
             item.PageUrl = photo.PageUrl;
             item.Type = ItemType.File;
-            item.FileType = IsVideo(photo) ? FileType.Video : FileType.Picture;
+            item.FileType = IsVideo(photo) ? FileType.Video : FileType.Bitmap;
             // Takes the later of the timestamp and the change time, both converted to UTC first.
             // For example, with a timestamp at 10:00 and a change at 11:00, the 11:00 ticks are
             // used.
@@ -1059,7 +1059,7 @@ namespace WcfServiceLibrary.Services
         /// </summary>
         public Response Commit()
         {
-            var resp = (Response)Response<object>.OK;
+            Response resp = Response<object>.OK;
             if (transList != null)
                 foreach (var item in transList)
                 {
@@ -1138,7 +1138,7 @@ namespace WcfServiceLibrary.Services
                                     // no longer matches the account's change ticks. A culture with
                                     // no cached item is skipped.
                                     if (wwwItem != null)
-                                        if (wwwItem.Version != (ulong)acc.Changed.GetValueOrDefault().Ticks) WcfApiService.Changes.Add(path, ItemType.Folder, ChangeType.UpdateData);
+                                        if (wwwItem.Version != (ulong)acc.Changed.GetValueOrDefault().Ticks) WcfApiService.Changes.Add(path, ItemType.Folder, ChangeType.Unknown);
                                 }
                             }
                         }
@@ -1208,7 +1208,7 @@ namespace WcfServiceLibrary.Services
             return new Response<Video> { Result = new Video
             {
                 Length=video.Length,
-                Status = video.Status == Miviria2.Video.State.Failed ? Video.State.Failed : (video.Status == Miviria2.Video.State.InQueue ? Video.State.InQueue : Video.State.Completed),
+                Status = video.Status == Miviria2.Video.State.Failed ? Video.State.Failed : (video.Status == Miviria2.Video.State.InQueue ? Video.State.InQueue : Video.State.Ready),
                 Streams = video.Streams == null ? null : video.Streams.Select(a => new Video.Stream
                 {
                     Width=a.Width,

@@ -172,7 +172,7 @@ namespace WcfServiceLibrary.Services
                 DisplayName = Path.ChangeExtension(MiviriaService.FixPhotoName(photo.Name), IsVideo(photo) ? ".mp4" : ".jpg"),
                 PageUrl = photo.PageUrl,
                 Type = ItemType.File,
-                FileType = IsVideo(photo) ? FileType.Video : FileType.JPEG,
+                FileType = IsVideo(photo) ? FileType.Video : FileType.Bitmap,
                 Version = (UInt64)Math.Max(photo.Timestamp.GetValueOrDefault().ToUniversalTime().Ticks, photo.Changed.GetValueOrDefault().ToUniversalTime().Ticks),
                 Size = photo.Size,
                 CreateTime = photo.Inserted,
@@ -180,8 +180,8 @@ namespace WcfServiceLibrary.Services
                 ImageInfo = new ImageInfo()
                 {
                     Type = ImageType.JPEG,
-                    Width = (uint)photo.Width,
-                    Height = (uint)photo.Height,
+                    Width = photo.Width,
+                    Height = photo.Height,
                 },
                 AllowedOperations = new AllowedOperations()
                 {
@@ -507,7 +507,7 @@ namespace WcfServiceLibrary.Services
             // throws a ResponseException before any server call.
             if( CanMove(src, dst, false).Result == CanDoIt.Yes_OnServer)
             {
-                ResponseOfArrayOfId_NameAuv6JBLf result = api.MovePhotos(MiviriaService.ToArray(Convert.ToInt32(src.Last())), Convert.ToInt32(dst.Last()));
+                ResponseOfArrayOfId_NameAuv6JBLf result = api.MovePhotos(MiviriaService.ToArray(new[] { Convert.ToInt32(src.Last()) }), Convert.ToInt32(dst.Last()));
                 Response response = CheckResult(result.Success, result.Code, result.Message);
                 if (response != null) return response;
 
@@ -521,7 +521,7 @@ namespace WcfServiceLibrary.Services
         {
             if (CanCopy(src, dst, false).Result == CanDoIt.Yes_OnServer)
             {
-                ResponseOfArrayOfId_NameAuv6JBLf result = api.CopyPhotos(MiviriaService.ToArray(Convert.ToInt32(src.Last())), Convert.ToInt32(dst.Last()));
+                ResponseOfArrayOfId_NameAuv6JBLf result = api.CopyPhotos(MiviriaService.ToArray(new[] { Convert.ToInt32(src.Last()) }), Convert.ToInt32(dst.Last()));
                 Response response = CheckResult(result.Success, result.Code, result.Message);
                 if (response != null) return response;
 
@@ -617,7 +617,7 @@ namespace WcfServiceLibrary.Services
                 Result = new Video
                 {
                     Length = zv.Length,
-                    Status = zv.Status == Miviria2.Video.State.Failed ? Video.State.Error : (zv.Status == Miviria2.Video.State.InQueue ? Video.State.Waiting : Video.State.Ready),
+                    Status = zv.Status == Miviria2.Video.State.Failed ? Video.State.Failed : (zv.Status == Miviria2.Video.State.InQueue ? Video.State.InQueue : Video.State.Ready),
                     Streams = zv.Streams == null ? null : zv.Streams.Select(a => new Video.Stream()
                     {
                         Width = a.Width,

@@ -123,9 +123,13 @@ namespace WcfServiceLibrary.SoapBinding
 
             public override Message ReadMessage(System.IO.Stream stream, int maxSizeOfHeaders, string contentType)
             {
-                // Only buffered transfer is handled; a streamed binding fails here on the first
-                // message.
-                throw new NotSupportedException("Streamed transfer not supported");
+                // Mono's HTTP transport hands even a buffered message over as a stream, so it is
+                // read whole and logged the same way.
+                var buffer = new System.IO.MemoryStream();
+                stream.CopyTo(buffer);
+                logs.AddResponse(Encoding.UTF8.GetString(buffer.ToArray()));
+                buffer.Position = 0;
+                return inner.ReadMessage(buffer, maxSizeOfHeaders, contentType);
             }
 
             public override ArraySegment<byte> WriteMessage(Message message, int maxMessageSize, BufferManager bufferManager, int messageOffset)
@@ -140,7 +144,10 @@ namespace WcfServiceLibrary.SoapBinding
 
             public override void WriteMessage(Message message, System.IO.Stream stream)
             {
-                throw new NotSupportedException("Streamed transfer not supported");
+                var buffer = new System.IO.MemoryStream();
+                inner.WriteMessage(message, buffer);
+                logs.AddRequest(Encoding.UTF8.GetString(buffer.ToArray()));
+                buffer.WriteTo(stream);
             }
         }
     }

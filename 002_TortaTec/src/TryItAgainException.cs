@@ -1,0 +1,11 @@
+using System;
+
+namespace TortaTec
+{
+  /// <summary>
+  /// Thrown by ToResponse on a TryItAgain reply, so that DoIt calls once more.
+  /// </summary>
+  public class TryItAgainException : Exception
+  {
+  }
+}
