@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -156,7 +157,7 @@ namespace WcfServiceLibrary
             }
             catch (AggregateException error)
             {
-                throw error.InnerExceptions.First();
+                ExceptionDispatchInfo.Capture(error.InnerExceptions.First()).Throw();
             }
             return result;
         }
