@@ -49,7 +49,7 @@ namespace WcfServiceLibrary.Services
             {
                 // As with albums, the last segment is the photo's id.
                 dynamic photo =
-                    fb.Get(string.Format("/{0}?fields=can_delete,created_time,id,link,updated_time,height,width",
+                    fb.Get(string.Format("/{0}?fields=can_delete,created_time,id,link,updated_time,height,width,images",
                                          path.Last()));
                 dynamic check = CheckResult(photo);
                 if (check != null)
