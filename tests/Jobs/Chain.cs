@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.IO.Pipes;
 using System.ServiceModel;
 using TortaTec;
 using Xunit;
@@ -69,6 +70,24 @@ namespace Tests
 				value = get();
 			}
 			return value;
+		}
+
+		/// <summary>Content for the Pipe_ uploads, served on a new pipe as the editor does.</summary>
+		public static string WritePipe(byte[] bytes)
+		{
+			return WcfServiceLibrary.PipeHelper.CreatePipeWriteThread(new MemoryStream(bytes), null);
+		}
+
+		/// <summary>Reads a pipe that Pipe_GetFileStream or Pipe_GetImage answered to the end.</summary>
+		public static byte[] ReadPipe(string name)
+		{
+			using (var pipe = new NamedPipeClientStream(".", name, PipeDirection.InOut))
+			using (var bytes = new MemoryStream())
+			{
+				pipe.Connect(5000);
+				new WcfServiceLibrary.PipeStream(pipe).CopyTo(bytes);
+				return bytes.ToArray();
+			}
 		}
 
 		public static string[] P(string path) { return path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries); }
