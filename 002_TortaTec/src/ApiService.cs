@@ -133,7 +133,7 @@ namespace TortaTec
 						if (Helper.ZpsHost.Protocol == "pipe")
 							binding = new NetNamedPipeBinding { MaxReceivedMessageSize = Int32.MaxValue, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.MaxValue, ReceiveTimeout = TimeSpan.MaxValue };
 						else if (Helper.ZpsHost.Protocol == "tcp")
-							binding = new NetTcpBinding { MaxReceivedMessageSize = Int32.MaxValue, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue), ReceiveTimeout = TimeSpan.MaxValue };
+							binding = new NetTcpBinding { MaxReceivedMessageSize = Int32.MaxValue, ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max, OpenTimeout = TimeSpan.MaxValue, CloseTimeout = TimeSpan.MaxValue, SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue), ReceiveTimeout = TimeSpan.MaxValue };
 
 						String ver = Helper.GetWcfServiceVersion();
 						// The version suffix is added only once per instance, even though clients

@@ -77,7 +77,7 @@ namespace Servers
             {
                 var f = line.Split('\t');
                 var path = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), f[2].Trim());
-                var p = NewPhoto(-AccountOf(f[0].Trim(), true).ID, f[1].Trim(), File.ReadAllBytes(path));
+                var p = NewPhoto(-AccountOf(f[0].Trim(), true).ID, f[1].Trim(), File.ReadAllBytes(path), IsVideo(path));
                 p.Timestamp = File.GetLastWriteTimeUtc(path);
                 p.Placeholder = false;
             }
@@ -91,8 +91,6 @@ namespace Servers
             while (parent.TryGetValue(id, out p)) id = p;
             return Math.Abs(id);
         }
-
-        public int Parent(int id) { return parent[id]; }
 
         public T Find<T>(Dictionary<int, T> items, int me, int id, string code)
         {
@@ -125,11 +123,11 @@ namespace Servers
             Touch(id);
         }
 
-        void Drop(int id)
+        public void Delete(int id)
         {
             List<int> list;
             if (kids.TryGetValue(id, out list))
-                foreach (var kid in list.ToList()) Drop(kid);
+                foreach (var kid in list.ToList()) Delete(kid);
             Touch(id);
             kids[parent[id]].Remove(id);
             foreach (var key in Data.Keys.Where(a => a == id.ToString() || a.StartsWith(id + "/")).ToList()) Data.Remove(key);
@@ -233,18 +231,20 @@ namespace Servers
 
         public Tab CreateTab(int me, string name)
         {
+            name = Name(name, me, 0, false);
             var id = next++;
             kids[id] = new List<int>();
-            Tabs[id] = new Tab { ID = id, Name = Name(name, me, id, false), Public = true };
+            Tabs[id] = new Tab { ID = id, Name = name, Public = true };
             Add(me, id);
             return Tab(id);
         }
 
         public Album CreateAlbum(int tab, string name)
         {
+            name = Name(name, tab, 0, false);
             var id = next++;
             kids[id] = new List<int>();
-            Albums[id] = new Album { ID = id, TabID = tab, AccountID = Owner(tab), Name = Name(name, tab, id, false), Inserted = DateTime.UtcNow, Licence = new Licence { EnableDownload = true }, Type = AlbumType.Normal };
+            Albums[id] = new Album { ID = id, TabID = tab, AccountID = Owner(tab), Name = name, Inserted = DateTime.UtcNow, Licence = new Licence { EnableDownload = true }, Type = AlbumType.Normal };
             Add(tab, id);
             return Album(id);
         }
@@ -255,12 +255,13 @@ namespace Servers
         }
 
         /// <summary>A new photo, a placeholder until it is developed.</summary>
-        public Photo NewPhoto(int container, string name, byte[] data)
+        public Photo NewPhoto(int container, string name, byte[] data, bool video)
         {
+            name = Name(name, container, 0, true);
             var id = next++;
             var p = Photos[id] = new Photo
             {
-                ID = id, Name = Name(name, container, id, true), MediaType = IsVideo(name) ? Photo.Type.VIDEO : 1, Inserted = DateTime.UtcNow, Placeholder = true,
+                ID = id, Name = name, MediaType = video ? Photo.Type.VIDEO : 1, Inserted = DateTime.UtcNow, Placeholder = true,
                 OriginalImageUrl = Url + "photo/" + id + "?f=original", ImagePatternUrl = Url + "photo/" + id + "?w={width}&h={height}", AltStreams = new AltStream[0]
             };
             SetData(p, data);
@@ -289,7 +290,7 @@ namespace Servers
             Find(Albums, me, album, "E_MIVIRIA_UNKNOWNALBUMID");
             if (kids[album].Any(a => string.Equals(Photos[a].Name, name, StringComparison.OrdinalIgnoreCase)))
                 throw new MiviriaFault("E_MIVIRIA_OBJECTEXISTS", "A photo of this name exists");
-            return NewPhoto(album, name, u.Key).ID;
+            return NewPhoto(album, name, u.Key, IsVideo(name)).ID;
         }
 
         /// <summary>Turns the upload into a JPEG, keeping any other format as the alternate stream "Original.ext".</summary>
@@ -314,11 +315,6 @@ namespace Servers
             o.Name = Name(name, parent[id], id, Photos.ContainsKey(id));
             Touch(id);
             return o.Name;
-        }
-
-        public void Delete(int id)
-        {
-            Drop(id);
         }
 
         public void Hide(int tab, bool hide)
@@ -348,7 +344,7 @@ namespace Servers
         public Id_Name Copy(int id, int album)
         {
             var src = Photos[id];
-            var p = NewPhoto(album, src.Name, Data[id.ToString()]);
+            var p = NewPhoto(album, src.Name, Data[id.ToString()], src.MediaType == Photo.Type.VIDEO);
             p.Timestamp = src.Timestamp;
             p.Placeholder = src.Placeholder;
             p.AltStreams = src.AltStreams.Select(a => new AltStream { Name = a.Name, Size = a.Size, Url = a.Url.Replace("photo/" + id + "?", "photo/" + p.ID + "?") }).ToArray();

@@ -5,8 +5,9 @@
 // Start: mono Servers.exe [--mobile-photos FILE] [--messages FILE]
 // --mobile-photos FILE: the accounts' mobile photos (content no job creates), one photo a line:
 //     token<TAB>name<TAB>file path (relative to FILE's folder)
-//   the token is the access token the services sign in with; lines that are empty or start with # are skipped.
-//   A file ending in .mp4, .mov, .avi, .m4v, .3gp or .wmv is a video.
+//   the token is the access token the services sign in with; the name has no extension (the services
+//   add .jpg or .mp4); a file ending in .mp4, .mov, .avi, .m4v, .3gp or .wmv is a video. Lines that are
+//   empty or start with # are skipped.
 using System;
 using System.Threading;
 

@@ -33,7 +33,7 @@ namespace Tests.Rules
         public void AddTrimsByCountAndAgeAndRemoveDropsEverythingUnderThePath()
         {
             var list = new ChangeList { MaxCount = 3 };
-            list.Add(new Change { Path = new[] { "znrm", "old" }, InsertTime = DateTime.Now.AddMinutes(-6).Ticks });
+            list.Add(new Change { Path = new[] { "znrm", "old" }, ItemType = ItemType.Folder, InsertTime = DateTime.Now.AddMinutes(-6).Ticks });
             list.Add(new[] { "znrm", "1" }, ItemType.Folder, ChangeType.Create);
             Assert.Equal(new long[] { 2 }, list.GetChanges(null, 0).Select(a => a.Number));
 

@@ -14,9 +14,8 @@ namespace Tests.Rules
     {
         class FailingStream : MemoryStream
         {
-            public FailingStream() : base(new byte[10]) { }
             public override long Length { get { throw new NotSupportedException(); } }
-            public override int Read(byte[] buffer, int offset, int count) { if (Position > 0) throw new IOException("disk gone"); return base.Read(buffer, offset, count); }
+            public override int Read(byte[] buffer, int offset, int count) { throw new IOException("disk gone"); }
         }
 
         [Fact]
@@ -27,8 +26,10 @@ namespace Tests.Rules
             using (var pipe = new NamedPipeClientStream(".", name, PipeDirection.InOut))
             {
                 pipe.Connect(5000);
+                var stream = new PipeStream(pipe);
+                Assert.Equal(data.Length, stream.Length);
                 var received = new MemoryStream();
-                PipeHelper.Read(pipe, received);
+                stream.CopyTo(received);
                 Assert.Equal(data, received.ToArray());
             }
         }
@@ -38,13 +39,13 @@ namespace Tests.Rules
         {
             var framed = new MemoryStream();
             PipeHelper.Write(new FailingStream(), framed);
-            Assert.Equal((int)PipeStream.PacketType.Data, BitConverter.ToInt32(framed.ToArray(), 0));
+            Assert.Equal((int)PipeStream.PacketType.Error, BitConverter.ToInt32(framed.ToArray(), 0));
 
             framed.Position = 0;
             var received = new MemoryStream();
             var error = Assert.Throws<Exception>(() => PipeHelper.Read(framed, received));
             Assert.Equal("disk gone", error.Message);
-            Assert.Equal(10, received.Length);
+            Assert.Equal(0, received.Length);
         }
 
         [Fact]

@@ -511,9 +511,9 @@ namespace WcfServiceLibrary.Services
                 Response response = CheckResult(result.Success, result.Code, result.Message);
                 if (response != null) return response;
 
-                // The item is read back using the id the server returns for the first entry, since
-                // a moved or copied photo may get a new id in the album.
-                return Get(Helper.PathAdd(dst, result.Result.First().ID.ToString()));
+                // The item is read back, as account/photo, using the id the server returns for the
+                // first entry, since a moved or copied photo may get a new id in the album.
+                return Get(Helper.PathAdd(dst.Take(1).ToArray(), result.Result.First().ID.ToString()));
             }
             return Response<object>.NotAllowed;
         }
@@ -525,7 +525,7 @@ namespace WcfServiceLibrary.Services
                 Response response = CheckResult(result.Success, result.Code, result.Message);
                 if (response != null) return response;
 
-                return Get(Helper.PathAdd(dst, result.Result.First().ID.ToString()));
+                return Get(Helper.PathAdd(dst.Take(1).ToArray(), result.Result.First().ID.ToString()));
             }
             return Response<object>.NotAllowed;
         }

@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Tests.Rules
+{
+    public class FileHelperRules
+    {
+        // ValmeRa.FileHelper stands in both 001 and 002 under one name; this is 001's.
+        static readonly Func<string, FileMode, FileAccess, FileShare, int, FileStream> Open = (Func<string, FileMode, FileAccess, FileShare, int, FileStream>)Delegate.CreateDelegate(
+            typeof(Func<string, FileMode, FileAccess, FileShare, int, FileStream>), typeof(WcfServiceLibrary.Helper).Assembly.GetType("ValmeRa.FileHelper").GetMethod("OpenFileStream"));
+
+        [Fact]
+        public void OpenFileStreamRetriesAMissingFileUntilTheTimeoutIsSpent()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Assert.Throws<FileNotFoundException>(() => Open(path, FileMode.Open, FileAccess.Read, FileShare.Read, 0));
+            var started = DateTime.Now;
+            Assert.Throws<FileNotFoundException>(() => Open(path, FileMode.Open, FileAccess.Read, FileShare.Read, 300));
+            Assert.True(DateTime.Now - started >= TimeSpan.FromMilliseconds(250));
+
+            File.WriteAllText(path + ".tmp", "late");
+            var writer = Task.Delay(200).ContinueWith(_ => File.Move(path + ".tmp", path));
+            using (var stream = Open(path, FileMode.Open, FileAccess.Read, FileShare.Read, 5000))
+                Assert.Equal("late", new StreamReader(stream).ReadToEnd());
+            File.Delete(path);
+        }
+    }
+}
