@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.Threading;
 using WcfServiceLibrary;
 using WcfServiceLibrary.MessengerService;
@@ -38,6 +39,8 @@ namespace ZpsHost
 			else
 				binding = new NetTcpBinding { MaxReceivedMessageSize = Int32.MaxValue, ReaderQuotas = quotas, ReceiveTimeout = TimeSpan.MaxValue };
 			var host = new ServiceHost(service);
+			// Every ApiService and MessengerService the editor makes keeps its session open; Mono's default allows ten.
+			host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 1000, MaxConcurrentInstances = 1000, MaxConcurrentCalls = 100 });
 			host.AddServiceEndpoint(contract, binding, url);
 			host.Open();
 			return host;

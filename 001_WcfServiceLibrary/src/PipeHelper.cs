@@ -97,6 +97,8 @@ namespace WcfServiceLibrary
                 }
                 catch (Exception ex)
                 {
+                    // The error ends the stream.
+                    len = 0;
                     // Write packet in memory
                     byte[] msg = Encoding.Unicode.GetBytes(ex.Message);
                     MemoryStream packetMemory = new MemoryStream();

@@ -7,9 +7,7 @@
 //   GET  /photo/ID?alt=NAME      an alternate stream
 //   GET  /photo/ID?w=W&h=H, /album/ID?w=W&h=H   the photo or the album cover as a JPEG within W x H
 //   GET  /ZpsX/Create?token=     activates the service for the token's account (the sign-in page)
-// Images need the session cookie, or the zaToken the callers add to video addresses. The callers build
-// their addresses on "http://localhost:82/" and so send paths that begin with "//": the SOAP ones are
-// handed on to the service's own address.
+// Images need the session cookie, or the zaToken the callers add to video addresses.
 using System;
 using System.IO;
 using System.Linq;
@@ -50,11 +48,6 @@ namespace Servers
             var path = c.Request.Url.AbsolutePath.Trim('/').Split('/');
             try
             {
-                if (path[0] == "services" && c.Request.RawUrl.StartsWith("//"))
-                {
-                    Forward(c, MiviriaStore.Url + string.Join("/", path));
-                    return;
-                }
                 var body = new MemoryStream();
                 c.Request.InputStream.CopyTo(body);
                 byte[] reply;
@@ -107,29 +100,6 @@ namespace Servers
                 c.Response.StatusCode = e is MiviriaFault && ((MiviriaFault)e).Code == "E_MIVIRIA_NEEDLOGIN" ? 403 : e is MiviriaFault || e is System.Collections.Generic.KeyNotFoundException ? 404 : 400;
             }
             finally { c.Response.Close(); }
-        }
-
-        /// <summary>Hands a request on to address and its reply back.</summary>
-        static void Forward(HttpListenerContext c, string address)
-        {
-            var request = (HttpWebRequest)WebRequest.Create(address);
-            request.Method = c.Request.HttpMethod;
-            request.ContentType = c.Request.ContentType;
-            foreach (var name in new[] { "SOAPAction", "Cookie" })
-                if (c.Request.Headers[name] != null) request.Headers[name] = c.Request.Headers[name];
-            using (var body = request.GetRequestStream())
-                c.Request.InputStream.CopyTo(body);
-            HttpWebResponse response;
-            try { response = (HttpWebResponse)request.GetResponse(); }
-            catch (WebException e) when (e.Response != null) { response = (HttpWebResponse)e.Response; }
-            using (response)
-            {
-                c.Response.StatusCode = (int)response.StatusCode;
-                c.Response.ContentType = response.ContentType;
-                if (response.Headers["Set-Cookie"] != null) c.Response.Headers["Set-Cookie"] = response.Headers["Set-Cookie"];
-                using (var stream = response.GetResponseStream())
-                    stream.CopyTo(c.Response.OutputStream);
-            }
         }
     }
 }

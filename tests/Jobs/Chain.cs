@@ -23,9 +23,12 @@ namespace Tests
 		public Chain()
 		{
 			if (hosts != null) return;
+			// Servers, host and client share this process; their listeners each hold a pool thread.
+			System.Threading.ThreadPool.SetMinThreads(64, 64);
 			Directory.CreateDirectory(folder);
 			File.WriteAllBytes(Path.Combine(folder, "beach.png"), Image(64, 48, ImageFormat.Png));
-			File.WriteAllText(Path.Combine(folder, "mobile.txt"), MobileOwner + "\tbeach.png\tbeach.png\n");
+			File.WriteAllBytes(Path.Combine(folder, "clip.mp4"), new byte[3000]);
+			File.WriteAllText(Path.Combine(folder, "mobile.txt"), MobileOwner + "\tbeach\tbeach.png\n" + MobileOwner + "\tclip\tclip.mp4\n");
 			File.WriteAllText(Path.Combine(folder, "messages.txt"), Reader + "\tm1\tHello\tznrm/1\n");
 			Servers.Program.StartAll(Path.Combine(folder, "mobile.txt"), Path.Combine(folder, "messages.txt"));
 			hosts = ZpsHost.Program.Start(new ZpsHost.Connection());
@@ -89,6 +92,12 @@ namespace Tests
 				return bytes.ToArray();
 			}
 		}
+
+		public static Item[] Items(Response response) { return (Item[])Ok(response).Result; }
+
+		public static string[] Add(string[] path, Response created) { return Add(path, ((Item)Ok(created).Result).Id); }
+
+		public static string[] Add(string[] path, string id) { var result = new string[path.Length + 1]; path.CopyTo(result, 0); result[path.Length] = id; return result; }
 
 		public static string[] P(string path) { return path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries); }
 	}

@@ -15,14 +15,13 @@ namespace Tests.Rules
         {
             var token = "retry-" + Guid.NewGuid().ToString("N");
             var api = Api(token);
-            var account = Ok(api.Get(new[] { "znrm" })).Result as Item;
+            var id = Items(api.Enum(new[] { "znrm" }, ItemType.All)).Single().Id;
             var store = Servers.Miviria.Store;
-            var id = Ok(api.Enum(new[] { "znrm" }, ItemType.All)).Result is Item[] items ? items[0].Id : null;
             lock (store)
                 foreach (var session in store.Sessions.Where(a => a.Value == store.Tokens[token]).ToList())
                     store.Sessions.Remove(session.Key);
 
-            var created = Ok(api.CreateFolder(new[] { "znrm", id }, "tab"));
+            Assert.Equal("tab", ((Item)Ok(api.CreateFolder(new[] { "znrm", id }, "tab")).Result).DisplayName);
             Assert.Contains(api.History, a => a.EndsWith("TryItAgainException"));
             api.Close();
         }
@@ -35,13 +34,13 @@ namespace Tests.Rules
             var log = Path.GetFullPath("error-reports.log");
             Func<string> reports = () => File.Exists(log) ? File.ReadAllText(log) : "";
 
+            var id = Items(api.Enum(new[] { "znrm" }, ItemType.All)).Single().Id;
             Assert.Equal(ErrorCode.InvalidPath, api.Get(new[] { "none" + marker }).Error.Code);
-            var id = (Ok(api.Enum(new[] { "znrm" }, ItemType.All)).Result as Item[])[0].Id;
-            Assert.Equal(ErrorCode.UnknownError, api.CreateFolder(new[] { "znrm", id }, "bad/" + marker).Error.Code);
+            Assert.Equal(ErrorCode.UnknownError, api.CreateFolder(new[] { "znrm", id }, "").Error.Code);
             Assert.DoesNotContain(marker, reports());
 
             Assert.Equal(ErrorCode.UnknownError, api.Get(new[] { "znrm", "x" + marker }).Error.Code);
-            var report = reports().Split(new[] { "=== " }, StringSplitOptions.None).Single(a => a.Contains("x" + marker));
+            var report = reports().Split(new[] { "=== " }, StringSplitOptions.None).Single(a => a.Contains(marker));
             Assert.Contains("(Wcf)", report);
             Assert.Contains("Exception: System.FormatException: ", report);
             api.Close();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using TortaTec;
@@ -43,8 +44,7 @@ namespace Tests.Rules
         public void FacebookGraphErrorsBecomeUnknownErrorWithCodeAndMessage()
         {
             var api = Api("fbrules");
-            var account = Ok(api.Enum(new[] { "facebook" }, ItemType.All)).Result as Item[];
-            var response = api.Get(new[] { "facebook", account[0].Id, "404404" });
+            var response = api.Get(new[] { "facebook", Items(api.Enum(new[] { "facebook" }, ItemType.All)).Single().Id, "404404" });
             Assert.Equal(ErrorCode.UnknownError, response.Error.Code);
             Assert.Equal("code:100 message:Object with ID '404404' does not exist", response.Error.Message);
             api.Close();

@@ -58,7 +58,7 @@ namespace WcfServiceLibrary.Services
             {
                 if (serverUrl == null)
                 {
-                    if (WcfServiceLibrary.WcfApiService.OffineMode) return "http://localhost:82/";
+                    if (WcfServiceLibrary.WcfApiService.OffineMode) return "http://localhost:82";
                     if (develop) return "http://www.dev-gallery.example";
                     // The host is chosen from the account data. Offline and develop modes return
                     // fixed URLs and do not cache them.

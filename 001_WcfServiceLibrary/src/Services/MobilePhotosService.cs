@@ -25,7 +25,7 @@ namespace WcfServiceLibrary.Services
                 if (serverUrl == null)
                 {
                     if (WcfApiService.OffineMode)
-                        return "http://localhost:82/";
+                        return "http://localhost:82";
                     if (develop)
                     {
                         return "https://www.dev-photos.example";
