@@ -6,7 +6,7 @@ using System.Threading;
 namespace ZpsHost
 {
   /// <summary>
-  /// The host process that runs WcfApiService and WcfMessengerService. Read from the program's
+  /// Where the host process runs WcfApiService and WcfMessengerService. Read from the program's
   /// appSettings: "ZpsHost.Protocol" ("tcp" or "pipe", default "tcp"), "ZpsHost.Port" (tcp port,
   /// default 8733), "ZpsHost.ApiServiceUrl" and "ZpsHost.MessengerServiceUrl" (default
   /// net.tcp://localhost:PORT/WcfApiService and net.tcp://localhost:PORT+1/WcfMessengerService, as
