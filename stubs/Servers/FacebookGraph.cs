@@ -1,7 +1,8 @@
 // Stand-in for the Facebook Graph API server, written from its callers (FacebookService through
 // the Facebook SDK stand-in): users, albums and photos live in memory. An access token starting
 // with "fb." is a user (the account stand-in gives such tokens), made on first use with the
-// user_photos permission; any other token gets an OAuthException. Ids are JSON strings, "fields"
+// user_photos permission (declined for a token starting with "fb.declined"); any other token gets
+// an OAuthException. Ids are JSON strings, "fields"
 // picks the fields, edges page with limit/offset and paging.next. Image addresses (the images of a
 // photo, picture with redirect=0) point at cdn/{id}?w=&h=, which needs no token: an uploaded photo
 // scaled to that size, or a generated one-colour image for a user or an album with no photo.
@@ -121,7 +122,7 @@ namespace Servers
                     return new { success = true };
                 case "GET permissions":
                     if (!isUser) break;
-                    return new { data = new[] { "public_profile", "user_photos" }.Select(a => new { permission = a, status = "granted" }) };
+                    return new { data = new[] { "public_profile", "user_photos" }.Select(a => new { permission = a, status = a == "user_photos" && token.StartsWith("fb.declined") ? "declined" : "granted" }) };
                 case "GET albums":
                 case "GET photos":
                     if (segs[1] == "albums" ? !isUser : !isAlbum) break;

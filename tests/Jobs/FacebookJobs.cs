@@ -41,6 +41,8 @@ namespace Tests
 			Assert.Equal(ErrorCode.RequireAuthorization, api.Enum(P("facebook"), ItemType.All).Error.Code);
 			api.RefreshAuthorization();
 			Assert.NotNull(api.Enum(P("facebook"), ItemType.All).OpenUrl);
+			// Linked, but without the user_photos permission.
+			Assert.Equal(ErrorCode.RequireAuthorization, Api("declined-photos").Enum(P("facebook"), ItemType.All).Error.Code);
 		}
 
 		[Fact]
