@@ -23,6 +23,8 @@ namespace Tests
 		public Chain()
 		{
 			if (hosts != null) return;
+			// Servers, host and client share this process; their listeners each hold a pool thread.
+			System.Threading.ThreadPool.SetMinThreads(64, 64);
 			Directory.CreateDirectory(folder);
 			File.WriteAllBytes(Path.Combine(folder, "beach.png"), Image(64, 48, ImageFormat.Png));
 			File.WriteAllBytes(Path.Combine(folder, "clip.mp4"), new byte[3000]);

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Threading.Tasks;
+using System.Threading;
 using Xunit;
 
 namespace Tests.Rules
@@ -21,7 +21,7 @@ namespace Tests.Rules
             Assert.True(DateTime.Now - started >= TimeSpan.FromMilliseconds(250));
 
             File.WriteAllText(path + ".tmp", "late");
-            var writer = Task.Delay(200).ContinueWith(_ => File.Move(path + ".tmp", path));
+            new Thread(() => { Thread.Sleep(200); File.Move(path + ".tmp", path); }).Start();
             using (var stream = Open(path, FileMode.Open, FileAccess.Read, FileShare.Read, 5000))
                 Assert.Equal("late", new StreamReader(stream).ReadToEnd());
             File.Delete(path);
