@@ -48,7 +48,11 @@ namespace Tests
 			}
 		}
 
-		/// <summary>A new session of the editor for the account of the token, in offline mode.</summary>
+		/// <summary>
+		/// A new session of the editor for the account of the token, in offline mode. Tests leave it
+		/// open: Mono's net.tcp listener can drop a connection that comes while a closed session is
+		/// still being torn down, and that client then waits for the host until a GC closes the socket.
+		/// </summary>
 		public static ApiService Api(string token, int timeout = 20000)
 		{
 			var api = new ApiService();

@@ -23,7 +23,6 @@ namespace Tests.Rules
 
             Assert.Equal("tab", ((Item)Ok(api.CreateFolder(new[] { "znrm", id }, "tab")).Result).DisplayName);
             Assert.Contains(api.History, a => a.EndsWith("TryItAgainException"));
-            api.Close();
         }
 
         [Fact]
@@ -43,7 +42,6 @@ namespace Tests.Rules
             var report = reports().Split(new[] { "=== " }, StringSplitOptions.None).Single(a => a.Contains(marker));
             Assert.Contains("(Wcf)", report);
             Assert.Contains("Exception: System.FormatException: ", report);
-            api.Close();
         }
     }
 }

@@ -47,7 +47,6 @@ namespace Tests.Rules
             var response = api.Get(new[] { "facebook", Items(api.Enum(new[] { "facebook" }, ItemType.All)).Single().Id, "404404" });
             Assert.Equal(ErrorCode.UnknownError, response.Error.Code);
             Assert.Equal("code:100 message:Object with ID '404404' does not exist", response.Error.Message);
-            api.Close();
         }
     }
 }
