@@ -21,8 +21,7 @@ namespace WcfServiceLibrary
         }
 
         /// <summary>
-        /// Runs on its own thread for a single client. Errors are only logged, and on error the
-        /// pipe is not closed here.
+        /// Runs on its own thread for a single client. Errors are logged and the pipe is released.
         /// </summary>
         private static void pipeWrite(object arg)
         {
@@ -38,6 +37,7 @@ namespace WcfServiceLibrary
             {
                 if (a.Log != null)
                     a.Log.Error(String.Format("PipeServer: {0}", ex.Message));
+                a.Pipe.Dispose();
             }
         }
 
@@ -48,14 +48,15 @@ namespace WcfServiceLibrary
             string pipeName = String.Format("GarbedorStream_{0}", Guid.NewGuid().ToString().Replace("-", ""));
             NamedPipeServerStream pipe = new NamedPipeServerStream(pipeName, PipeDirection.InOut);
 
-            Thread t = new Thread(new ParameterizedThreadStart(pipeWrite));
+            // A background thread, so a pipe that no client opens does not keep the host alive.
+            Thread t = new Thread(new ParameterizedThreadStart(pipeWrite)) { IsBackground = true };
             t.Start(new PipeWriteThreadArg() { Stream = stream, Pipe = pipe, Log = log });
 
             return pipeName;
         }
 
         /// <summary>
-        /// Frame format: an optional Size packet (int type, long length), then Data packets (int
+        /// Frame format: an optional Header packet (int type, long length), then Data packets (int
         /// type, int length, bytes). A read failure sends an Error packet (type, status, length,
         /// UTF-16 message). An EOF type int always ends the stream.
         /// </summary>
@@ -67,7 +68,7 @@ namespace WcfServiceLibrary
 
             try
             {
-                // Streams that cannot report Length or Position just skip the Size packet.
+                // Streams that cannot report Length or Position just skip the Header packet.
                 long size = src.Length - src.Position;
                 pipeWrite.Write((int)PipeStream.PacketType.Header);
                 pipeWrite.Write(size);
@@ -121,8 +122,8 @@ namespace WcfServiceLibrary
 
         /// <summary>
         /// Copies Data payloads to dst until EOF or the end of the pipe. An Error packet is
-        /// rethrown with its message, and Size and unknown types are skipped without reading their
-        /// body.
+        /// rethrown with its message, a Header's size is skipped, and unknown types are skipped
+        /// without reading a body.
         /// </summary>
         public static void Read(Stream pipe, Stream dst)
         {
@@ -144,6 +145,9 @@ namespace WcfServiceLibrary
                             int dataLen = pipeRead.ReadInt32();
                             byte[] data = pipeRead.ReadBytes(dataLen);
                             write.Write(data);
+                            break;
+                        case PipeStream.PacketType.Header:
+                            pipeRead.ReadInt64();
                             break;
                         case PipeStream.PacketType.Error:
                             int status = pipeRead.ReadInt32();

@@ -8,7 +8,7 @@ namespace WcfServiceLibrary
 {
 	/// <summary>
 	/// Each packet starts with an Int32 type. Header carries an Int64 length, Data an Int32 size
-	/// and that many bytes, Error an Int32 size and UTF-16 text.
+	/// and that many bytes, Error an Int32 status, an Int32 size and UTF-16 text.
 	/// </summary>
 	public class PipeStream : Stream
 	{
@@ -110,7 +110,7 @@ namespace WcfServiceLibrary
 			// taken for a packet type.
 			if (leftRead > 0)
 			{
-				var realReaded = pipe.Read(buffer, offset + readed, Math.Min(leftRead, count - readed));
+				var realReaded = ReadPayload(buffer, offset + readed, Math.Min(leftRead, count - readed));
 				readed += realReaded;
 				position += realReaded;
 				leftRead -= realReaded;
@@ -136,7 +136,7 @@ namespace WcfServiceLibrary
 
 					case PacketType.Data:
 						var realSize = r.ReadInt32();
-						var realReaded = pipe.Read(buffer, offset + readed, Math.Min(realSize, count - readed));
+						var realReaded = ReadPayload(buffer, offset + readed, Math.Min(realSize, count - readed));
 						readed += realReaded;
 						position += realReaded;
 
@@ -146,6 +146,7 @@ namespace WcfServiceLibrary
 						break;
 
 					case PacketType.Error:
+						r.ReadInt32();
 						var len = r.ReadInt32();
 						var bb = r.ReadBytes(len);
 						throw new ResponseException(new Response() { Error = new Error { Code = ErrorCode.StreamError, Message = Encoding.Unicode.GetString(bb) } });
@@ -155,6 +156,18 @@ namespace WcfServiceLibrary
 				}
 			}
 			return readed;
+		}
+
+		/// <summary>
+		/// A pipe may hand over fewer bytes than asked for; this reads until count bytes or the end of
+		/// the pipe.
+		/// </summary>
+		int ReadPayload(byte[] buffer, int offset, int count)
+		{
+			int done = 0, read;
+			while (done < count && (read = pipe.Read(buffer, offset + done, count - done)) > 0)
+				done += read;
+			return done;
 		}
 
 		public override long Seek(long offset, SeekOrigin origin)

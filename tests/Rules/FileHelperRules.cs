@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -25,6 +26,23 @@ namespace Tests.Rules
             using (var stream = Open(path, FileMode.Open, FileAccess.Read, FileShare.Read, 5000))
                 Assert.Equal("late", new StreamReader(stream).ReadToEnd());
             File.Delete(path);
+        }
+
+        [Fact]
+        public void WritesToABareFileNameLandInTheCurrentFolder()
+        {
+            foreach (var helper in new[] { typeof(WcfServiceLibrary.Helper), typeof(TortaTec.Helper) }.Select(a => a.Assembly.GetType("ValmeRa.FileHelper")))
+            {
+                var name = Guid.NewGuid().ToString("N");
+                try
+                {
+                    helper.GetMethod("WriteBytes").Invoke(null, new object[] { new byte[] { 1, 2, 3 }, name, FileMode.Create, 0, -1, 0, 0 });
+                    Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.GetFullPath(name)));
+                    helper.GetMethod("WriteStream").Invoke(null, new object[] { new MemoryStream(new byte[] { 4 }), name, FileMode.Create, 0L, 0, 0 });
+                    Assert.Equal(new byte[] { 4 }, File.ReadAllBytes(Path.GetFullPath(name)));
+                }
+                finally { File.Delete(name); }
+            }
         }
     }
 }

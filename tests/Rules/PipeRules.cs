@@ -18,6 +18,13 @@ namespace Tests.Rules
             public override int Read(byte[] buffer, int offset, int count) { throw new IOException("disk gone"); }
         }
 
+        /// <summary>A pipe that hands over at most three bytes a read.</summary>
+        class TricklingStream : MemoryStream
+        {
+            public TricklingStream(byte[] bytes) : base(bytes) { }
+            public override int Read(byte[] buffer, int offset, int count) { return base.Read(buffer, offset, Math.Min(3, count)); }
+        }
+
         [Fact]
         public void ContentServedOnANamedPipeArrivesWhole()
         {
@@ -46,6 +53,15 @@ namespace Tests.Rules
             var error = Assert.Throws<Exception>(() => PipeHelper.Read(framed, received));
             Assert.Equal("disk gone", error.Message);
             Assert.Equal(0, received.Length);
+
+            var data = Enumerable.Range(0, 20000).Select(a => (byte)a).ToArray();
+            framed = new MemoryStream();
+            PipeHelper.Write(new MemoryStream(data), framed);
+            Assert.Equal((int)PipeStream.PacketType.Header, BitConverter.ToInt32(framed.ToArray(), 0));
+            framed.Position = 0;
+            received = new MemoryStream();
+            PipeHelper.Read(framed, received);
+            Assert.Equal(data, received.ToArray());
         }
 
         [Fact]
@@ -67,6 +83,10 @@ namespace Tests.Rules
             Assert.Equal("abcdefg", Encoding.ASCII.GetString(buffer, 0, 7));
             Assert.True(reader.EOF);
             Assert.Equal(0, reader.Read(buffer, 0, 10));
+
+            var trickling = new PipeStream(new TricklingStream(framed.ToArray()));
+            Assert.Equal(7, trickling.Read(buffer, 0, 10));
+            Assert.Equal("abcdefg", Encoding.ASCII.GetString(buffer, 0, 7));
         }
 
         [Fact]
@@ -75,7 +95,7 @@ namespace Tests.Rules
             var framed = new MemoryStream();
             var w = new BinaryWriter(framed);
             var message = Encoding.Unicode.GetBytes("no access");
-            w.Write((int)PipeStream.PacketType.Error); w.Write(message.Length); w.Write(message);
+            w.Write((int)PipeStream.PacketType.Error); w.Write((int)PipeStream.PacketType.Error); w.Write(message.Length); w.Write(message);
             framed.Position = 0;
             var error = Assert.Throws<ResponseException>(() => new PipeStream(framed).Read(new byte[4], 0, 4));
             Assert.Equal(ErrorCode.StreamError, error.Response.Error.Code);

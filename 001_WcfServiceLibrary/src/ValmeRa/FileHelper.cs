@@ -246,7 +246,7 @@ namespace ValmeRa
         public static void WriteStream(Stream stream, string path,
             FileMode fileMode = FileMode.Create, long offset = 0, int timeout = 0, int kbPerSec = 0)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             using (FileStream fileStream = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
             {
                 // The seek happens only for a positive offset; with FileMode.Create the file has
@@ -266,11 +266,11 @@ namespace ValmeRa
             if (count == -1)
                 count = bytes.Length - offset;
 
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
 
             using (FileStream fileStream = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
             {
-                fileStream.Write(bytes, offset, count);
+                CopyStream(new MemoryStream(bytes, offset, count), fileStream, kbPerSec);
                 fileStream.Close();
             }
         }

@@ -226,7 +226,7 @@ namespace ValmeRa
 
         public static void WriteStream(Stream stream, string path, FileMode fileMode = FileMode.Create, long offset = 0, int timeout = 0, int kbPerSec = 0)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             using (var fs = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
             {
                 // Seeks only forward from the start; with Append mode a seek before the end
@@ -244,10 +244,10 @@ namespace ValmeRa
         public static void WriteBytes(byte[] bytes, string path, FileMode fileMode = FileMode.Create, int offset = 0, int count = -1, int timeout = 0, int kbPerSec = 0)
         {
             if (count == -1) count = bytes.Length - offset;
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             using (var fs = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
             {
-                fs.Write(bytes, offset, count);
+                CopyStream(new MemoryStream(bytes, offset, count), fs, kbPerSec);
                 fs.Close();
             }
         }
