@@ -10,7 +10,7 @@ namespace WcfServiceLibrary.Cloud {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 	public class ApiClient : System.ServiceModel.ClientBase<WcfServiceLibrary.Cloud.IApi>, IDisposable, WcfServiceLibrary.Cloud.IApi {
 		
-		void Dispose()
+		public void Dispose()
 		{
 			try
 			{
@@ -19,12 +19,12 @@ namespace WcfServiceLibrary.Cloud {
 	    		else
 	    			this.Close();
 			}
-			catch {}
+			catch { this.Abort(); }
 		}
 		
 		~ApiClient()
 		{
-		  	Dispose();
+		  	try { this.Abort(); } catch {}
 		}
 		
 		public ApiClient() {

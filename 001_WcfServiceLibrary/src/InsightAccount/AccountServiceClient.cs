@@ -13,10 +13,9 @@ namespace WcfServiceLibrary.InsightAccount
 
         /// <summary>
         /// A faulted channel cannot be closed, because Close on it throws, so it is aborted
-        /// instead. Exceptions from Close or Abort are swallowed so that releasing the client never
-        /// throws. This matters because the finalizer calls this too.
+        /// instead, as is a channel whose Close fails, so that releasing the client never throws.
         /// </summary>
-        void Dispose()
+        public void Dispose()
         {
             try
             {
@@ -31,16 +30,17 @@ namespace WcfServiceLibrary.InsightAccount
             }
             catch
             {
+               Abort();
             }
       }
 
         /// <summary>
         /// Releases the channel when the client was never disposed. This runs on the finalizer
-        /// thread, where a blocking Close holds up other finalizers.
+        /// thread, where a blocking Close would hold up other finalizers, so it aborts.
         /// </summary>
         ~ AccountServiceClient()
         {
-            Dispose();
+            try { Abort(); } catch { }
       }
 
         /// <summary>

@@ -28,9 +28,10 @@ namespace WcfServiceLibrary.MessengerService
       static Dictionary<TokenInfo, ServerResponse> Messages = new Dictionary<TokenInfo, ServerResponse>();
 
       /// <summary>
-      /// One poller for the whole process, started by the first service instance.
+      /// One poller for the whole process, started by the first service instance. It runs in the
+      /// background, so it does not keep the host alive.
       /// </summary>
-      static Thread thread = new Thread(CheckServer);
+      static Thread thread = new Thread(CheckServer) { IsBackground = true };
 
       /// <summary>
       /// Never returns. Every ten seconds it polls the backend once per cached token. A failure for
@@ -62,6 +63,7 @@ namespace WcfServiceLibrary.MessengerService
                      // The backend call runs outside the entry lock, so Get, Delete and
                      // UpdateState on this entry are not held up by a slow reply.
                      var result = client.Get(info.Token);
+                     client.Close();
 
                      Helper.Lock(item, () =>
                      {
@@ -184,7 +186,7 @@ namespace WcfServiceLibrary.MessengerService
          // thread that was already started.
          Helper.Lock(thread, () =>
          {
-            if (thread.ThreadState == System.Threading.ThreadState.Unstarted)
+            if (thread.ThreadState.HasFlag(System.Threading.ThreadState.Unstarted))
                thread.Start();
          });
       }
@@ -316,7 +318,7 @@ namespace WcfServiceLibrary.MessengerService
 
             Log.LogId = FileHelper.ValidFileName(logId);
 
-            // This client only fetches the config and is replaced below by one for
+            // This client only fetches the config and is closed and replaced below by one for
             // config.ServiceUrl.
             client = new MessengerClient(GetBinding(ServiceUrl), new EndpointAddress(ServiceUrl));
 
@@ -334,7 +336,10 @@ namespace WcfServiceLibrary.MessengerService
                else
                {
                   config = result.Object;
+                  client.Close();
                   client = new MessengerClient(GetBinding(config.ServiceUrl), new EndpointAddress(config.ServiceUrl));
+                  // A second Init with the same token is already counted for this session.
+                  var counted = token == config.Token;
                   token = config.Token;
 
                   Helper.Lock(Messages, () =>
@@ -346,7 +351,7 @@ namespace WcfServiceLibrary.MessengerService
                      {
                         Messages.Add(new TokenInfo() { Config = config, Token = token, Counter = 1 }, new ServerResponse()); 
                      }
-                     else
+                     else if (!counted)
                      {
                         info.Counter++;
                      }
@@ -500,8 +505,9 @@ namespace WcfServiceLibrary.MessengerService
       }
 
       /// <summary>
-      /// Gives up this session's share of the entry. The last session with the token removes it,
-      /// which ends polling for that token from the next round on.
+      /// Gives up this session's share of the entry and closes the session's client. The last
+      /// session with the token removes it, which ends polling for that token from the next round
+      /// on.
       /// </summary>
       public void OnClose()
       {
@@ -517,6 +523,8 @@ namespace WcfServiceLibrary.MessengerService
           {
               client.OnClose(token);
           }
+          if (client != null)
+              client.Close();
       }
    }
 

@@ -9,7 +9,7 @@ namespace WcfServiceLibrary.Miviria {
         /// <summary>
         /// Implements the IDisposable pattern
         /// </summary>
-        void Dispose()
+        public void Dispose()
         {
             try
             {
@@ -24,13 +24,13 @@ namespace WcfServiceLibrary.Miviria {
             }
             catch
             {
-                // ignored
+                this.Abort();
             }
         }
 
         ~CloudConnectorSoapClient() {
 
-          this.Dispose();
+          try { this.Abort(); } catch { }
 
         }
         

@@ -1101,7 +1101,7 @@ namespace WcfServiceLibrary.Services
             }
 
             static List<Item> list = new List<Item>();
-            static Thread thread = new Thread(threadStart);
+            static Thread thread = new Thread(threadStart) { IsBackground = true };
 
             static void threadStart()
             {
@@ -1118,6 +1118,7 @@ namespace WcfServiceLibrary.Services
                         {
                             var api = new Miviria2.ApiService3Client(GetBinding(item.ServiceUrl), new EndpointAddress(item.ServiceUrl)) { Endpoint = { EndpointBehaviors = { new CookieBehavior(item.Cookies) } } };
                             var res = api.GetAccount(item.AccountID);
+                            api.Close();
                             if (!res.Success)
                             {
                                 // Entries whose login is no longer accepted are dropped. Any other
