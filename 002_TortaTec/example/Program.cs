@@ -38,8 +38,6 @@ namespace Example
         try { Run(line); }
         catch (Exception ex) { Console.WriteLine("Exception: " + (ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex).GetType().Name + ": " + (ex.InnerException ?? ex).Message); }
       }
-      // ApiService and MessengerService start foreground ping threads that never end.
-      Environment.Exit(0);
     }
 
     static void Run(string line)

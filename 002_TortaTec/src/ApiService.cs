@@ -148,22 +148,32 @@ namespace TortaTec
 						api = (WcfApiServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, (data) =>
 						{
 							WcfApiServiceClient c = new WcfApiServiceClient(binding, new EndpointAddress(data.ApiServiceUrl));
-							if (c.State == CommunicationState.Faulted)
-								throw new Exception("Communication faulted before first ping");
-							c.Ping();
-							if (c.State == CommunicationState.Faulted)
-								throw new Exception("Communication faulted after first ping");
+							try
+							{
+								if (c.State == CommunicationState.Faulted)
+									throw new Exception("Communication faulted before first ping");
+								c.Ping();
+								if (c.State == CommunicationState.Faulted)
+									throw new Exception("Communication faulted after first ping");
+							}
+							catch
+							{
+								// A client that failed is released before the next attempt.
+								c.Abort();
+								throw;
+							}
 							return c;
 						});
 
 						// Every live client across all instances is put in the static list, and
-						// the first one starts the single shared ping thread.
+						// the first one starts the single shared ping thread, in the background so
+						// that it does not keep the editor's process alive.
 						Helper.Lock(clients, 2000, () =>
 						{
 							clients.Add(api);
 							if (pingThread == null)
 							{
-								pingThread = new Thread(PingThread);
+								pingThread = new Thread(PingThread) { IsBackground = true };
 								pingThread.Start();
 							}
 						});
@@ -711,6 +721,7 @@ namespace TortaTec
 				// INFINITE means no timeout: the caller waits as long as the call and its single
 				// retry take. The wait result is not inspected.
 				signal.WaitOne();
+				signal.Dispose();
 				return response;
 			}
 		}
@@ -761,12 +772,12 @@ namespace TortaTec
 					// Info is assumed to be an exception ToString: the first line is "Type:
 					// Message" and the second line is the first stack frame. For example,
 					// "System.Exception: boom" gives Type "System.Exception" and Message "boom".
-					// The try/catch around each part covers Info without ':' or with only one
-					// line.
+					// The try/catch around each part covers Info with only one line, and a Message
+					// or Type is set only when the first line has a ':'.
 					String[] p = response.Error.Info.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 					rep.Group = "Wcf";
 					rep.Exception = new ErrorReporting.ErrorSample.ErrorException { Report = response.Error.Info };
-					try { rep.Exception.Message = p[0].Substring(p[0].IndexOf(':') + 2);} catch { }
+					try { if (p[0].Contains(':')) rep.Exception.Message = p[0].Substring(p[0].IndexOf(':') + 2);} catch { }
 					try { rep.Exception.Type = p[0].Substring(0, p[0].IndexOf(':')); } catch { }
 					try { rep.Exception.Source = p[1].Trim(); } catch { }
 				}

@@ -103,19 +103,23 @@ namespace TortaTec
               );
 
               // The factory pings once and rejects a proxy that is faulted before or after that
-              // ping, so a broken channel is never stored.
-              if(client.State == System.ServiceModel.CommunicationState.Faulted) throw new Exception("Communication faulted before first ping");
-              client.Ping();
-              if(client.State == System.ServiceModel.CommunicationState.Faulted) throw new Exception("Communication faulted after first ping");
+              // ping, so a broken channel is never stored; a rejected proxy is aborted.
+              try
+              {
+                if(client.State == System.ServiceModel.CommunicationState.Faulted) throw new Exception("Communication faulted before first ping");
+                client.Ping();
+                if(client.State == System.ServiceModel.CommunicationState.Faulted) throw new Exception("Communication faulted after first ping");
+              }
+              catch { client.Abort(); throw; }
               return client;
             });
             // Registers the proxy for pinging. The static ping thread is started the first time
-            // any instance connects.
+            // any instance connects, in the background so that it does not keep the process alive.
             Helper.Lock(clients, 2000, delegate() {
               clients.Add(api);
               if(pingThread == null)
               {
-                pingThread = new System.Threading.Thread(PingThread);
+                pingThread = new System.Threading.Thread(PingThread) { IsBackground = true };
                 pingThread.Start();
               }
             });
@@ -246,19 +250,22 @@ namespace TortaTec
       };
 
       // Default path: runs on the caller's thread. Otherwise the call runs on a pool thread while
-      // the caller blocks.
+      // the caller blocks, and an exception there is rethrown to the caller.
       if(UseDirectCall) return executeAction();
 
       Response response2 = null;
+      Exception error = null;
       System.Threading.ManualResetEvent signal = new System.Threading.ManualResetEvent(false);
       System.Threading.ThreadPool.QueueUserWorkItem((o) => {
         try { response2 = executeAction(); }
-        catch(Exception ex) { response2 = OnError(ex); }
+        catch(Exception ex) { error = ex; }
         finally { signal.Set(); }
       });
 
       // Waits with no timeout on the raw event handle.
       signal.WaitOne();
+      signal.Dispose();
+      if(error != null) response2 = OnError(error);
 
       return response2;
     }
@@ -323,14 +330,15 @@ namespace TortaTec
         {
           // The first line is read as "Type: Message", e.g. "System.IO.IOException: Disk full"
           // gives Type "System.IO.IOException" and Message "Disk full". The second line becomes
-          // Source. Each field has its own try, so odd Info leaves just that field unset.
+          // Source. Each field has its own try, so odd Info leaves just that field unset, and
+          // a first line without ':' sets neither Message nor Type.
           string[] lines = response.Error.Info.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
           item.Group = "Wcf";
           item.Exception = new TortaTec.ErrorReporting.ErrorSample.ErrorException()
           {
             Report = response.Error.Info,
           };
-          try { item.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); }
+          try { if(lines[0].Contains(':')) item.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); }
           catch { }
           try { item.Exception.Type = lines[0].Substring(0, lines[0].IndexOf(':')); }
           catch { }

@@ -32,6 +32,8 @@ namespace Tests
 			Assert.Equal(MsgState.Read, ((Message[])messenger.Get().Result).Single().State);
 			Ok(messenger.Delete(new[] { "m1" }));
 			Assert.Empty((Message[])messenger.Get().Result);
+			messenger.UseDirectCall = false;
+			Assert.Throws<System.ArgumentNullException>(() => messenger.Delete(null));
 			var changes = (Change[])Ok(api.GetChanges(new string[0], first + 1, ItemType.All)).Result;
 			Assert.Contains(changes, c => c.Path.SequenceEqual(new[] { "znrm", "1" }) && c.ChangeType == ChangeType.Create);
 			messenger.Close();

@@ -1,3 +1,7 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using TortaTec;
 using Xunit;
 using static Tests.Chain;
@@ -20,6 +24,20 @@ namespace Tests
 			Assert.Equal(ErrorCode.UnknownError, api.TestError().Error.Code);
 			Assert.Contains("TestError Message", api.LastError);
 			Ok(api.Get(new string[0]));
+
+			// The editor's process ends after its last call, though its sessions started ping threads.
+			var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "backend-tests", "editor")).FullName;
+			foreach (var file in new[] { "Example.exe", "TortaTec.dll" })
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(folder, file), true);
+			File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(folder, "Example.exe.config"), true);
+			var editor = Process.Start(new ProcessStartInfo("mono", Path.Combine(folder, "Example.exe")) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+			editor.StandardInput.Write("Init en session device log false 1.0 20000 false\nmsg.Init en session device log 1.0 20000 false\n");
+			editor.StandardInput.Close();
+			var output = editor.StandardOutput.ReadToEndAsync();
+			var ended = editor.WaitForExit(30000);
+			if (!ended) editor.Kill();
+			Assert.True(ended, output.Result);
+			Assert.Equal(2, output.Result.Split('\n').Count(line => line.Trim() == "OK"));
 			api.Close();
 
 			StopHost();
