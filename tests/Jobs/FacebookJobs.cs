@@ -58,6 +58,7 @@ namespace Tests
 			Ok(api.File_CreateFile(album, "b.jpg", file));
 			Ok(api.Pipe_CreateFile(album, "c.jpg", WritePipe(jpeg)));
 			Assert.Equal(3, ((Item[])Ok(api.Enum(album, ItemType.File)).Result).Length);
+			Assert.Equal(photo.Last(), ((Item)Ok(api.Get(photo)).Result).Id);
 
 			Assert.Equal(jpeg, (byte[])Ok(api.GetFileStream(photo, null)).Result);
 			Assert.Equal(jpeg, ReadPipe((string)Ok(api.Pipe_GetFileStream(photo, null)).Result));
