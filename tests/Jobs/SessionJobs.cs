@@ -33,11 +33,11 @@ namespace Tests
 			var editor = Process.Start(new ProcessStartInfo("mono", Path.Combine(folder, "Example.exe")) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
 			editor.StandardInput.Write("Init en session device log false 1.0 20000 false\nmsg.Init en session device log 1.0 20000 false\n");
 			editor.StandardInput.Close();
-			var output = editor.StandardOutput.ReadToEndAsync();
 			var ended = editor.WaitForExit(30000);
 			if (!ended) editor.Kill();
-			Assert.True(ended, output.Result);
-			Assert.Equal(2, output.Result.Split('\n').Count(line => line.Trim() == "OK"));
+			var output = editor.StandardOutput.ReadToEnd();
+			Assert.True(ended, output);
+			Assert.Equal(2, output.Split('\n').Count(line => line.Trim() == "OK"));
 			api.Close();
 
 			StopHost();
