@@ -1,4 +1,4 @@
-// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (001 MiviriaService,
+// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (WcfServiceLibrary's MiviriaService,
 // MobilePhotosService, Helper): starts the SOAP service (MiviriaApi) and answers the plain HTTP the
 // services use on http://localhost:82/:
 //   POST /Upload/AcceptCC?Session=&albumId=&name=&offset=&size=  a part of an upload: an empty reply, or

@@ -1,5 +1,5 @@
-// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (001 MiviriaService,
-// MobilePhotosService): the SOAP operations of 001's IApiService3, answered from MiviriaStore. Login
+// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (WcfServiceLibrary's MiviriaService,
+// MobilePhotosService): the SOAP operations of IApiService3, answered from MiviriaStore. Login
 // opens a session held in the cookie ZNRM_SID (ZNRM_HA_SRV names the server, as the callers read it);
 // the other operations act for the session's account. A failure is Success = false with a Code the
 // callers check (E_MIVIRIA_...); a rename that had to change the name answers W_MIVIRIA_RENAMED with

@@ -1,4 +1,4 @@
-// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (001 MiviriaService,
+// Stand-in for the remote Miviria "cloudconnector2" server, written from its callers (WcfServiceLibrary's MiviriaService,
 // MobilePhotosService, Helper.UploadOffsetParallel): the in-memory store of accounts, tabs, albums,
 // photos and mobile photos. All ids share one counter. kids[container] is a container's custom order:
 // an account's tabs (key: the account id), its mobile photos (key: minus the account id), a tab's

@@ -8,7 +8,7 @@ namespace Tests.Rules
 {
     public class FileHelperRules
     {
-        // ValmeRa.FileHelper stands in both 001 and 002 under one name; this is 001's.
+        // ValmeRa.FileHelper stands in both WcfServiceLibrary and TortaTec under one name; this is WcfServiceLibrary's.
         static readonly Func<string, FileMode, FileAccess, FileShare, int, FileStream> Open = (Func<string, FileMode, FileAccess, FileShare, int, FileStream>)Delegate.CreateDelegate(
             typeof(Func<string, FileMode, FileAccess, FileShare, int, FileStream>), typeof(WcfServiceLibrary.Helper).Assembly.GetType("ValmeRa.FileHelper").GetMethod("OpenFileStream"));
 

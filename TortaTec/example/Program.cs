@@ -211,7 +211,7 @@ namespace Example
     }
 
     /// <summary>
-    /// Reads a pipe that 001 serves (PipeHelper.Write): packets of an Int32 type; Header carries
+    /// Reads a pipe that WcfServiceLibrary serves (PipeHelper.Write): packets of an Int32 type; Header carries
     /// an Int64 length, Data an Int32 length and the bytes, Error a status, a length and UTF-16
     /// text; EOF ends it. Returns the count of bytes read, which are saved to file if one is given.
     /// </summary>
@@ -245,7 +245,7 @@ namespace Example
 
     /// <summary>
     /// Serves a file's content on a new pipe, the way the editor hands content to the Pipe_
-    /// uploads (001 reads it with PipeStream), and returns the pipe's name.
+    /// uploads (WcfServiceLibrary reads it with PipeStream), and returns the pipe's name.
     /// </summary>
     static string ServePipe(string path)
     {
