@@ -67,13 +67,6 @@ namespace TortaTec
 		{
 		}
 
-		const uint INFINITE = uint.MaxValue;
-		[DllImport("kernel32.dll", SetLastError = true)]
-		static extern UInt32 WaitForSingleObject(IntPtr hHandle, UInt32 dwMilliseconds);
-		const UInt32 WAIT_OBJECT_0 = 0x00000000;
-		const UInt32 WAIT_ABANDONED = 0x00000080;
-		const UInt32 WAIT_TIMEOUT = 0x00000102;
-
 		/// <summary>
 		/// Reads as Error whenever the current channel is faulted, whatever was stored. Rollback
 		/// and Commit failures and OnError also set Error explicitly.
@@ -145,24 +138,24 @@ namespace TortaTec
 						// that cannot reach the service fails here instead of on the first real
 						// call. ZpsHostTimeout (20000 ms by default, replaced by Init) is passed
 						// to CreateClient.
-						api = (WcfApiServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, (data) =>
+						api = (WcfApiServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, (connection) =>
 						{
-							WcfApiServiceClient c = new WcfApiServiceClient(binding, new EndpointAddress(data.ApiServiceUrl));
+							WcfApiServiceClient client = new WcfApiServiceClient(binding, new EndpointAddress(connection.ApiServiceUrl));
 							try
 							{
-								if (c.State == CommunicationState.Faulted)
+								if (client.State == CommunicationState.Faulted)
 									throw new Exception("Communication faulted before first ping");
-								c.Ping();
-								if (c.State == CommunicationState.Faulted)
+								client.Ping();
+								if (client.State == CommunicationState.Faulted)
 									throw new Exception("Communication faulted after first ping");
 							}
 							catch
 							{
 								// A client that failed is released before the next attempt.
-								c.Abort();
+								client.Abort();
 								throw;
 							}
-							return c;
+							return client;
 						});
 
 						// Every live client across all instances is put in the static list, and
@@ -219,31 +212,31 @@ namespace TortaTec
 			while (true)
 			{
 				Thread.Sleep(TimeSpan.FromMinutes(1));
-				List<WcfApiServiceClient> remove = new List<WcfApiServiceClient>();
+				List<WcfApiServiceClient> deadClients = new List<WcfApiServiceClient>();
 				List<WcfApiServiceClient> list = null;
 				Helper.Lock(clients, 5000, () => list = clients.ToList());
-				foreach (WcfApiServiceClient api in list)
+				foreach (WcfApiServiceClient client in list)
 				{
 					try
 					{
-						api.Ping();
+						client.Ping();
 					}
 					catch
 					{
-						remove.Add(api);
+						deadClients.Add(client);
 					}
 				}
 				Helper.Lock(clients, 5000, () =>
 				{
-					foreach (WcfApiServiceClient api in remove)
-						clients.Remove(api);
+					foreach (WcfApiServiceClient client in deadClients)
+						clients.Remove(client);
 				});
 			}
 		}
 
 		public void Ping()
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 			{
 				Api.Ping();
 				return null;
@@ -451,12 +444,12 @@ namespace TortaTec
 
 		/// <summary>
 		/// Each overload throws TryItAgainException on a TryItAgain reply only while
-		/// throwTryItAgaing is true, which is what lets DoIt retry exactly once. The reply's error
+		/// throwTryItAgain is true, which is what lets DoIt retry exactly once. The reply's error
 		/// and warning are then copied across as they are.
 		/// </summary>
-		public Response ToResponse(WcfService.Response a, bool throwTryItAgaing = true)
+		public Response ToResponse(WcfService.Response a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -471,9 +464,9 @@ namespace TortaTec
 			};
 		}
 
-		public Response ToResponse(WcfService.ResponseOfCanDoIt3lbZ_Slvs a, bool throwTryItAgaing = true)
+		public Response ToResponse(WcfService.ResponseOfCanDoIt3lbZ_Slvs a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -488,9 +481,9 @@ namespace TortaTec
 			};
 		}
 
-		protected Response ToResponse(WcfService.ResponseOfbase64Binary a, bool throwTryItAgaing = true)
+		protected Response ToResponse(WcfService.ResponseOfbase64Binary a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -505,9 +498,9 @@ namespace TortaTec
 			};
 		}
 
-		public Response ToResponse(WcfService.ResponseOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+		public Response ToResponse(WcfService.ResponseOfItem3lbZ_Slvs a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -522,9 +515,9 @@ namespace TortaTec
 			};
 		}
 
-		protected Response ToResponse(WcfService.ResponseOfArrayOfItem3lbZ_Slvs a, bool throwTryItAgaing = true)
+		protected Response ToResponse(WcfService.ResponseOfArrayOfItem3lbZ_Slvs a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -539,9 +532,9 @@ namespace TortaTec
 			};
 		}
 
-		protected Response ToResponse(WcfService.ResponseOfArrayOfChange3lbZ_Slvs a, bool throwTryItAgaing = true)
+		protected Response ToResponse(WcfService.ResponseOfArrayOfChange3lbZ_Slvs a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response {
@@ -567,9 +560,9 @@ namespace TortaTec
 			};
 		}
 
-		protected Response ToResponse(WcfService.ResponseOfstring a, bool throwTryItAgaing = true)
+		protected Response ToResponse(WcfService.ResponseOfstring a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -584,9 +577,9 @@ namespace TortaTec
 			};
 		}
 
-		protected Response ToResponse(WcfService.ResponseOfVideo3lbZ_Slvs a, bool throwTryItAgaing = true)
+		protected Response ToResponse(WcfService.ResponseOfVideo3lbZ_Slvs a, bool throwTryItAgain = true)
 		{
-			if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
+			if (throwTryItAgain && a.Error != null && a.Error.Code == WcfService.ErrorCode.TryItAgain)
 				throw new TryItAgainException();
 
 			return new Response
@@ -621,7 +614,7 @@ namespace TortaTec
 
 		/// <summary>
 		/// Runs every public call: a TryItAgain reply or a faulted channel gets exactly one more
-		/// attempt with throwTryItAgaing false, so a second TryItAgain comes back as an ordinary
+		/// attempt with throwTryItAgain false, so a second TryItAgain comes back as an ordinary
 		/// error response instead of looping. A host timeout becomes a ZpsHostTimeout error
 		/// response, and any other exception is reported and turned into an UnknownError response.
 		/// </summary>
@@ -632,8 +625,8 @@ namespace TortaTec
 				Response response = null;
 				// The whole call runs under the lock on History, so calls on one instance are
 				// serialized and AddHistory/AddResponseToHistory see a consistent list. If the
-				// lock is not taken within 5000 ms, what Helper.Lock does is up to Helper;
-				// response then stays null unless the action ran.
+				// lock is not taken within 5000 ms, Helper.Lock throws TimeoutException without
+				// running the call.
 				Helper.Lock(History, 5000, () =>
 				{
 					try
@@ -718,8 +711,7 @@ namespace TortaTec
 					}
 				});
 
-				// INFINITE means no timeout: the caller waits as long as the call and its single
-				// retry take. The wait result is not inspected.
+				// No timeout: the caller waits as long as the call and its single retry take.
 				signal.WaitOne();
 				signal.Dispose();
 				return response;
@@ -756,7 +748,7 @@ namespace TortaTec
 				if (Ignore(response, "GetMetadata", ErrorCode.NotFound))
 					return; // not error
 
-				TortaTec.ErrorReporting.ErrorSample rep = new ErrorReporting.ErrorSample
+				TortaTec.ErrorReporting.ErrorSample sample = new ErrorReporting.ErrorSample
 				{
 					App = "ZpsX.CC",
 					Group = "COM",
@@ -774,17 +766,17 @@ namespace TortaTec
 					// "System.Exception: boom" gives Type "System.Exception" and Message "boom".
 					// The try/catch around each part covers Info with only one line, and a Message
 					// or Type is set only when the first line has a ':'.
-					String[] p = response.Error.Info.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-					rep.Group = "Wcf";
-					rep.Exception = new ErrorReporting.ErrorSample.ErrorException { Report = response.Error.Info };
-					try { if (p[0].Contains(':')) rep.Exception.Message = p[0].Substring(p[0].IndexOf(':') + 2);} catch { }
-					try { rep.Exception.Type = p[0].Substring(0, p[0].IndexOf(':')); } catch { }
-					try { rep.Exception.Source = p[1].Trim(); } catch { }
+					String[] lines = response.Error.Info.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+					sample.Group = "Wcf";
+					sample.Exception = new ErrorReporting.ErrorSample.ErrorException { Report = response.Error.Info };
+					try { if (lines[0].Contains(':')) sample.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2);} catch { }
+					try { sample.Exception.Type = lines[0].Substring(0, lines[0].IndexOf(':')); } catch { }
+					try { sample.Exception.Source = lines[1].Trim(); } catch { }
 				}
 				else
 					return;
 
-				Reporting.ReportError(rep);
+				Reporting.ReportError(sample);
 			}
 			catch
 			{
@@ -800,7 +792,7 @@ namespace TortaTec
 		{
 			try
 			{
-				TortaTec.ErrorReporting.ErrorSample rep = new ErrorReporting.ErrorSample
+				TortaTec.ErrorReporting.ErrorSample sample = new ErrorReporting.ErrorSample
 				{
 					App = "ZpsX.CC",
 					Group = "COM",
@@ -820,14 +812,14 @@ namespace TortaTec
 
 				if (!String.IsNullOrEmpty(exception.StackTrace))
 				{
-					foreach (var trace in exception.StackTrace.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
-						if (trace.Contains("TortaTec")) { rep.Exception.Source = trace.Trim(); break; }
+					foreach (var line in exception.StackTrace.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+						if (line.Contains("TortaTec")) { sample.Exception.Source = line.Trim(); break; }
 				}
 
 				if (exception is FileNotFoundException)
-					rep.Exception.Message = "FileNotFoundException";
+					sample.Exception.Message = "FileNotFoundException";
 
-				Reporting.ReportError(rep);
+				Reporting.ReportError(sample);
 			}
 			catch
 			{
@@ -882,7 +874,7 @@ namespace TortaTec
 
 		public void RefreshAuthorization()
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("RefreshAuthorization()");
 							Api.RefreshAuthorization();
@@ -892,12 +884,12 @@ namespace TortaTec
 
 		public Response GetChanges(string[] path, long time, ItemType filter)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetChanges(path:{0}, time:{1}, filter:{2})", Helper.FormatPath(path), time, filter); return ToResponse(Api.GetChanges(path, time, (WcfService.ItemType)filter), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetChanges(path:{0}, time:{1}, filter:{2})", Helper.FormatPath(path), time, filter); return ToResponse(Api.GetChanges(path, time, (WcfService.ItemType)filter), throwTryItAgain); });
 		}
 
 		public void SetChanges(ChangesState state)
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("SetChanges({0})", state);
 							Api.SetChanges((WcfService.ChangesState)state);
@@ -921,122 +913,122 @@ namespace TortaTec
 				Version += String.Format(" Zps:({0})", version);
 			LogId = logId;
 
-			return DoIt((throwTryItAgaing) => { AddHistory("Init(culture:{0}, accessToken:{1}, deviceId:{2}, logId:{3}, useDirectCall:{4}, version:{5}", culture, String.IsNullOrEmpty(accessToken) ? accessToken : "***", deviceId, logId, useDirectCall, version); return ToResponse(Api.Init(culture, accessToken, deviceId, logId, develop), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Init(culture:{0}, accessToken:{1}, deviceId:{2}, logId:{3}, useDirectCall:{4}, version:{5}", culture, String.IsNullOrEmpty(accessToken) ? accessToken : "***", deviceId, logId, useDirectCall, version); return ToResponse(Api.Init(culture, accessToken, deviceId, logId, develop), throwTryItAgain); });
 		}
 
 		public Response Get(string[] path)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Get({0})", Helper.FormatPath(path)); return ToResponse(Api.Get(path), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Get({0})", Helper.FormatPath(path)); return ToResponse(Api.Get(path), throwTryItAgain); });
 		}
 
 		public Response Enum(string[] path, ItemType filter)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Enum(path:{0}, filter:{1})", Helper.FormatPath(path), filter); return ToResponse(Api.Enum(path, (WcfService.ItemType)filter), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Enum(path:{0}, filter:{1})", Helper.FormatPath(path), filter); return ToResponse(Api.Enum(path, (WcfService.ItemType)filter), throwTryItAgain); });
 		}
 
 		public Response Find(string[] path, string name, ItemType filter)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Find(path:{0}, name:{1}, filter:{2})", Helper.FormatPath(path), name, filter); return ToResponse(Api.Find(path, name, (WcfService.ItemType)filter), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Find(path:{0}, name:{1}, filter:{2})", Helper.FormatPath(path), name, filter); return ToResponse(Api.Find(path, name, (WcfService.ItemType)filter), throwTryItAgain); });
 		}
 
 		public Response CreateFolder(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("CreateFolder(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.CreateFolder(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("CreateFolder(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.CreateFolder(path, name), throwTryItAgain); });
 		}
 
 		public Response CreateFile(string[] path, string name, byte[] bytes)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("CreateFile(path:{0}, name:{1}, bytes:{2})", Helper.FormatPath(path), name, bytes.Length); return ToResponse(Api.CreateFile(path, name, bytes), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("CreateFile(path:{0}, name:{1}, bytes:{2})", Helper.FormatPath(path), name, bytes.Length); return ToResponse(Api.CreateFile(path, name, bytes), throwTryItAgain); });
 		}
 
 		public Response File_CreateFile(string[] path, string name, string filePath)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("File_CreateFile(path:{0}, name:{1}, filePath:{2})", Helper.FormatPath(path), name, filePath); return ToResponse(Api.File_CreateFile(path, name, filePath), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("File_CreateFile(path:{0}, name:{1}, filePath:{2})", Helper.FormatPath(path), name, filePath); return ToResponse(Api.File_CreateFile(path, name, filePath), throwTryItAgain); });
 		}
 
 		public Response Delete(string[] path)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Delete({0})", Helper.FormatPath(path)); return ToResponse(Api.Delete(path), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Delete({0})", Helper.FormatPath(path)); return ToResponse(Api.Delete(path), throwTryItAgain); });
 		}
 
 		public Response SortByKey(string[] path, string key, bool descOrNewToBegin)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("SortByKey(path:{0}, key:{1}, descOrNewToBegin:{2})", Helper.FormatPath(path), key, descOrNewToBegin); return ToResponse(Api.SortByKey(path, key, descOrNewToBegin), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("SortByKey(path:{0}, key:{1}, descOrNewToBegin:{2})", Helper.FormatPath(path), key, descOrNewToBegin); return ToResponse(Api.SortByKey(path, key, descOrNewToBegin), throwTryItAgain); });
 		}
 
 		public Response SortCustom(string[] path, string[] id)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("SortCustom(path:{0}, id:{1})", Helper.FormatPath(path), id); return ToResponse(Api.SortCustom(path, id), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("SortCustom(path:{0}, id:{1})", Helper.FormatPath(path), id); return ToResponse(Api.SortCustom(path, id), throwTryItAgain); });
 		}
 
 		public Response FixOrderAfterParallelUpload(string[] path, string[] id)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("FixOrderAfterParallelUpload(path:{0}, id:{1})", Helper.FormatPath(path), id); return ToResponse(Api.FixOrderAfterParallelUpload(path, id), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("FixOrderAfterParallelUpload(path:{0}, id:{1})", Helper.FormatPath(path), id); return ToResponse(Api.FixOrderAfterParallelUpload(path, id), throwTryItAgain); });
 		}
 
 		public Response Rename(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Rename(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.Rename(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Rename(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.Rename(path, name), throwTryItAgain); });
 		}
 
 		public Response UpdateMetadata(string[] path, string name, string jsonValue)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("UpdateMetadata(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.UpdateMetadata(path, name, jsonValue), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("UpdateMetadata(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.UpdateMetadata(path, name, jsonValue), throwTryItAgain); });
 		}
 
 		public Response UpdateFileStream(string[] path, byte[] bytes, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("UpdateFileStream(path:{0}, bytes:{1}, name:{2})", Helper.FormatPath(path), bytes.Length, name); return ToResponse(Api.UpdateFileStream(path, bytes, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("UpdateFileStream(path:{0}, bytes:{1}, name:{2})", Helper.FormatPath(path), bytes.Length, name); return ToResponse(Api.UpdateFileStream(path, bytes, name), throwTryItAgain); });
 		}
 
 		public Response File_UpdateFileStream(string[] path, string filePath, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("File_UpdateFileStream(path:{0}, filePath:{1}, name:{2})", Helper.FormatPath(path), filePath, name); return ToResponse(Api.File_UpdateFileStream(path, filePath, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("File_UpdateFileStream(path:{0}, filePath:{1}, name:{2})", Helper.FormatPath(path), filePath, name); return ToResponse(Api.File_UpdateFileStream(path, filePath, name), throwTryItAgain); });
 		}
 
 		public Response GetFileStream(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetFileStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.GetFileStream(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetFileStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.GetFileStream(path, name), throwTryItAgain); });
 		}
 
 		public Response Pipe_GetFileStream(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Pipe_GetFileStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.Pipe_GetFileStream(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Pipe_GetFileStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.Pipe_GetFileStream(path, name), throwTryItAgain); });
 		}
 
 		public Response Pipe_GetImage(string[] path, int maxWidth, int maxHeight)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Pipe_GetImage(path:{0}, maxWidth:{1}, maxHeight:{2})", Helper.FormatPath(path), maxWidth, maxHeight); return ToResponse(Api.Pipe_GetImage(path, maxWidth, maxHeight), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Pipe_GetImage(path:{0}, maxWidth:{1}, maxHeight:{2})", Helper.FormatPath(path), maxWidth, maxHeight); return ToResponse(Api.Pipe_GetImage(path, maxWidth, maxHeight), throwTryItAgain); });
 		}
 
 		public Response Pipe_UpdateFileStream(string[] path, String pipeName, String streamName)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Pipe_UpdateFileStream(path:{0}, pipeName:{1}, streamName:{2})", Helper.FormatPath(path), pipeName, streamName); return ToResponse(Api.Pipe_UpdateFileStream(path, pipeName, streamName), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Pipe_UpdateFileStream(path:{0}, pipeName:{1}, streamName:{2})", Helper.FormatPath(path), pipeName, streamName); return ToResponse(Api.Pipe_UpdateFileStream(path, pipeName, streamName), throwTryItAgain); });
 		}
 
 		public Response Pipe_UpdateImage(string[] path, String pipeName)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Pipe_UpdateImage(path:{0}, pipeName:{1})", Helper.FormatPath(path), pipeName); return ToResponse(Api.Pipe_UpdateImage(path, pipeName), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Pipe_UpdateImage(path:{0}, pipeName:{1})", Helper.FormatPath(path), pipeName); return ToResponse(Api.Pipe_UpdateImage(path, pipeName), throwTryItAgain); });
 		}
 
 		public Response Pipe_CreateFile(string[] path, String name, String pipeName)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Pipe_CreateFile(path:{0}, name:{1}, pipeName:{2})", Helper.FormatPath(path), name, pipeName); return ToResponse(Api.Pipe_CreateFile(path, name, pipeName), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Pipe_CreateFile(path:{0}, name:{1}, pipeName:{2})", Helper.FormatPath(path), name, pipeName); return ToResponse(Api.Pipe_CreateFile(path, name, pipeName), throwTryItAgain); });
 		}
 
 		public Response GetImage(string[] path, int maxWidth, int maxHeight)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetImage(path:{0}, maxWidth:{1}, maxHeight:{2})", Helper.FormatPath(path), maxWidth, maxHeight); return ToResponse(Api.GetImage(path, maxWidth, maxHeight), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetImage(path:{0}, maxWidth:{1}, maxHeight:{2})", Helper.FormatPath(path), maxWidth, maxHeight); return ToResponse(Api.GetImage(path, maxWidth, maxHeight), throwTryItAgain); });
 		}
 
 		public Response CallCustomOp(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("CallCustomOp(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.CallCustomOp(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("CallCustomOp(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.CallCustomOp(path, name), throwTryItAgain); });
 		}
 
 		public void RemoveFromCache(string[] path)
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("RemoveFromCache({0})", Helper.FormatPath(path));
 							Api.RemoveFromCache(path);
@@ -1046,7 +1038,7 @@ namespace TortaTec
 
 		public void OpenConsole()
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("OpenConsole()");
 							Api.OpenConsole();
@@ -1059,37 +1051,37 @@ namespace TortaTec
 		/// </summary>
 		public Response CanMove(string[] src, string[] dst, bool localOnly)
 		{
-			return DoIt((throwTryItAgaing) => { return ToResponse(Api.CanMove(src, dst, localOnly), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { return ToResponse(Api.CanMove(src, dst, localOnly), throwTryItAgain); });
 		}
 
 		public Response CanCopy(string[] src, string[] dst, bool localOnly)
 		{
-			return DoIt((throwTryItAgaing) => { return ToResponse(Api.CanCopy(src, dst, localOnly), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { return ToResponse(Api.CanCopy(src, dst, localOnly), throwTryItAgain); });
 		}
 
 		public Response Move(string[] src, string[] dst)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Move(src:{0}, dst:{1})", Helper.FormatPath(src), Helper.FormatPath(dst)); return ToResponse(Api.Move(src, dst), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Move(src:{0}, dst:{1})", Helper.FormatPath(src), Helper.FormatPath(dst)); return ToResponse(Api.Move(src, dst), throwTryItAgain); });
 		}
 
 		public Response Copy(string[] src, string[] dst)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Copy(src:{0}, dst:{1})", Helper.FormatPath(src), Helper.FormatPath(dst)); return ToResponse(Api.Copy(src, dst), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Copy(src:{0}, dst:{1})", Helper.FormatPath(src), Helper.FormatPath(dst)); return ToResponse(Api.Copy(src, dst), throwTryItAgain); });
 		}
 
 		public Response Timeout(int timeout)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("Timeout({0})", timeout); return ToResponse(Api.Timeout(timeout), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("Timeout({0})", timeout); return ToResponse(Api.Timeout(timeout), throwTryItAgain); });
 		}
 
 		public Response GetIconStream(string id)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetIconStream(id:{0})", id); return ToResponse(Api.GetIconStream(id), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetIconStream(id:{0})", id); return ToResponse(Api.GetIconStream(id), throwTryItAgain); });
 		}
 
 		public Response BeginTrans(string[] path, TransType type)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("BeginTrans(path:{0}, type:{1})", Helper.FormatPath(path), type); return ToResponse(Api.BeginTrans(path, (TortaTec.WcfService.TransType)type), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("BeginTrans(path:{0}, type:{1})", Helper.FormatPath(path), type); return ToResponse(Api.BeginTrans(path, (TortaTec.WcfService.TransType)type), throwTryItAgain); });
 		}
 
 		/// <summary>
@@ -1098,10 +1090,10 @@ namespace TortaTec
 		/// </summary>
 		public Response Rollback(string[] path)
 		{
-			return DoIt((throwTryItAgaing) =>
+			return DoIt((throwTryItAgain) =>
 						{
 							AddHistory("Rollback({0})", Helper.FormatPath(path));
-							Response resp = ToResponse(Api.Rollback(path), throwTryItAgaing);
+							Response resp = ToResponse(Api.Rollback(path), throwTryItAgain);
 							if (!resp.IsOK)
 								State = ServiceState.Error;
 							return resp;
@@ -1110,10 +1102,10 @@ namespace TortaTec
 
 		public Response Commit(string[] path)
 		{
-			return DoIt((throwTryItAgaing) =>
+			return DoIt((throwTryItAgain) =>
 						{
 							AddHistory("Commit({0})", Helper.FormatPath(path));
-							Response resp = ToResponse(Api.Commit(path), throwTryItAgaing);
+							Response resp = ToResponse(Api.Commit(path), throwTryItAgain);
 							if (!resp.IsOK)
 								State = ServiceState.Error;
 							return resp;
@@ -1122,32 +1114,32 @@ namespace TortaTec
 
 		public Response DeleteAllStreams(string[] path)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("DeleteAllStreams({0})", Helper.FormatPath(path)); return ToResponse(Api.DeleteAllStreams(path), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("DeleteAllStreams({0})", Helper.FormatPath(path)); return ToResponse(Api.DeleteAllStreams(path), throwTryItAgain); });
 		}
 
 		public Response DeleteAltStream(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("DeleteAltStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.DeleteAltStream(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("DeleteAltStream(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.DeleteAltStream(path, name), throwTryItAgain); });
 		}
 
 		public Response UpdateImage(string[] path, System.Drawing.RotateFlipType rotateFlip, bool isAdobeRgb)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("UpdateImage(path:{0}, rotateFlip:{1}, isAdobeRgb:{2})", Helper.FormatPath(path), rotateFlip, isAdobeRgb); return ToResponse(Api.UpdateImage(path, (TortaTec.WcfService.RotateFlipType)rotateFlip, isAdobeRgb), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("UpdateImage(path:{0}, rotateFlip:{1}, isAdobeRgb:{2})", Helper.FormatPath(path), rotateFlip, isAdobeRgb); return ToResponse(Api.UpdateImage(path, (TortaTec.WcfService.RotateFlipType)rotateFlip, isAdobeRgb), throwTryItAgain); });
 		}
 
 		public Response GetMetadata(string[] path, string name)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetMetadata(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.GetMetadata(path, name), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetMetadata(path:{0}, name:{1})", Helper.FormatPath(path), name); return ToResponse(Api.GetMetadata(path, name), throwTryItAgain); });
 		}
 
 		public Response GetVideo(string[] path)
 		{
-			return DoIt((throwTryItAgaing) => { AddHistory("GetVideo({0})", Helper.FormatPath(path)); return ToResponse(Api.GetVideo(path), throwTryItAgaing); });
+			return DoIt((throwTryItAgain) => { AddHistory("GetVideo({0})", Helper.FormatPath(path)); return ToResponse(Api.GetVideo(path), throwTryItAgain); });
 		}
 
 		public void SetOfflineMode(bool value)
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("SetOfflineMode({0})", value);
 							Api.SetOfflineMode(value);
@@ -1157,7 +1149,7 @@ namespace TortaTec
 
 		public void Sleep(int ms)
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("Sleep({0})", ms);
 							Api.Sleep(ms);
@@ -1172,7 +1164,7 @@ namespace TortaTec
 
 		public void OnAuthorize(string[] path)
 		{
-			DoIt((throwTryItAgaing) =>
+			DoIt((throwTryItAgain) =>
 						{
 							AddHistory("OnAuthorize({0})", Helper.FormatPath(path));
 							Api.OnAuthorize(path);

@@ -50,7 +50,7 @@ namespace TortaTec
 
     IZpsResponse GetStream();
 
-    IZpsResponse GetImage(int maxWidth, int mexHeight);
+    IZpsResponse GetImage(int maxWidth, int maxHeight);
 
     IZpsExtendOperations[] ExtendOperations { get; }
 

@@ -126,25 +126,18 @@ namespace TortaTec
         UserError = 17,
         AlreadyExist = 18,
         /// <summary>
-        /// Values from 1000 upward sit apart from the low service errors; 0x186A0 is 100000 and
-        /// 0xF4243 is 1000003.
+        /// Values from 1000 upward sit apart from the low service errors.
         /// </summary>
         ZpsHostTimeout = 1000,
-        /// <summary>
-        /// Renamed and RequiredRefresh are 100000 and 100001.
-        /// </summary>
-        Renamed = 0x186A0,
-        RequiredRefresh = 0x186A1,
-        /// <summary>
-        /// ShowBuyButton, Cancelled and UICallback are 1000003 to 1000005.
-        /// </summary>
-        ShowBuyButton = 0xF4243,
-        Cancelled = 0xF4244,
+        Renamed = 100000,
+        RequiredRefresh = 100001,
+        ShowBuyButton = 1000003,
+        Cancelled = 1000004,
         /// <summary>
         /// Goes with the UICallback property of IResponse, which carries the code, path, message
         /// and buttons.
         /// </summary>
-        UICallback = 0xF4245
+        UICallback = 1000005
     }
 
     [Guid("C0B9CBB8-6B4B-42E4-994E-32C5AE7CE25C"), ComVisible(true)]

@@ -18,12 +18,6 @@ namespace TortaTec
     /// </summary>
     TortaTec.WcfMessenger.WcfMessengerServiceClient api = null;
 
-    [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
-    private static extern uint WaitForSingleObject(IntPtr hHandle, uint dwMilliseconds);
-    private const uint INFINITE = 0xFFFFFFFF;
-    private const uint WAIT_ABANDONED = 0x00000080;
-    private const uint WAIT_OBJECT_0 = 0x00000000;
-    private const uint WAIT_TIMEOUT = 0x00000102;
     public bool UseDirectCall { get; set; }
 
     public string ID { get; set; }
@@ -96,10 +90,10 @@ namespace TortaTec
               Version += string.Format(" WcfServiceLibrary:({0})", wcfVersion);
             }
 
-            api = (TortaTec.WcfMessenger.WcfMessengerServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, (data) => {
+            api = (TortaTec.WcfMessenger.WcfMessengerServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, (connection) => {
               TortaTec.WcfMessenger.WcfMessengerServiceClient client = new WcfMessenger.WcfMessengerServiceClient(
                 binding,
-                new System.ServiceModel.EndpointAddress(data.MessengerServiceUrl)
+                new System.ServiceModel.EndpointAddress(connection.MessengerServiceUrl)
               );
 
               // The factory pings once and rejects a proxy that is faulted before or after that
@@ -161,13 +155,13 @@ namespace TortaTec
         List<TortaTec.WcfMessenger.WcfMessengerServiceClient> aliveClients;
         lock(clients) { aliveClients = clients.ToList(); }
 
-        foreach(var c in aliveClients)
+        foreach(var client in aliveClients)
         {
-          try { c.Ping(); }
-          catch { deadClients.Add(c); }
+          try { client.Ping(); }
+          catch { deadClients.Add(client); }
         }
 
-        lock(clients) { foreach(var c in deadClients) clients.Remove(c); }
+        lock(clients) { foreach(var client in deadClients) clients.Remove(client); }
       }
     }
     /// <summary>
@@ -253,21 +247,21 @@ namespace TortaTec
       // the caller blocks, and an exception there is rethrown to the caller.
       if(UseDirectCall) return executeAction();
 
-      Response response2 = null;
+      Response response = null;
       Exception error = null;
       System.Threading.ManualResetEvent signal = new System.Threading.ManualResetEvent(false);
       System.Threading.ThreadPool.QueueUserWorkItem((o) => {
-        try { response2 = executeAction(); }
+        try { response = executeAction(); }
         catch(Exception ex) { error = ex; }
         finally { signal.Set(); }
       });
 
-      // Waits with no timeout on the raw event handle.
+      // Waits with no timeout.
       signal.WaitOne();
       signal.Dispose();
-      if(error != null) response2 = OnError(error);
+      if(error != null) response = OnError(error);
 
-      return response2;
+      return response;
     }
     /// <summary>
     /// Entries carry a local-time stamp, e.g. "14:03:07 Get()". Only the last 20 are kept; adding a
@@ -289,10 +283,10 @@ namespace TortaTec
     /// </summary>
     private void AddResponseToHistory(ErrorCode code, string message)
     {
-      string item = " => " + string.Format("{0} ({1})", code, message);
+      string suffix = " => " + string.Format("{0} ({1})", code, message);
       if(History.Count > 0)
       {
-        History.Last.Value += item;
+        History.Last.Value += suffix;
       }
     }
     /// <summary>
@@ -312,7 +306,7 @@ namespace TortaTec
         if(response.Error.Code == ErrorCode.Cancelled) return;
         if(response.Error.Code == ErrorCode.NotAllowed) return;
 
-        TortaTec.ErrorReporting.ErrorSample item = new TortaTec.ErrorReporting.ErrorSample()
+        TortaTec.ErrorReporting.ErrorSample sample = new TortaTec.ErrorReporting.ErrorSample()
         {
           App = "ZpsX.CC",
           Group = "COM",
@@ -333,16 +327,16 @@ namespace TortaTec
           // Source. Each field has its own try, so odd Info leaves just that field unset, and
           // a first line without ':' sets neither Message nor Type.
           string[] lines = response.Error.Info.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-          item.Group = "Wcf";
-          item.Exception = new TortaTec.ErrorReporting.ErrorSample.ErrorException()
+          sample.Group = "Wcf";
+          sample.Exception = new TortaTec.ErrorReporting.ErrorSample.ErrorException()
           {
             Report = response.Error.Info,
           };
-          try { if(lines[0].Contains(':')) item.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); }
+          try { if(lines[0].Contains(':')) sample.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); }
           catch { }
-          try { item.Exception.Type = lines[0].Substring(0, lines[0].IndexOf(':')); }
+          try { sample.Exception.Type = lines[0].Substring(0, lines[0].IndexOf(':')); }
           catch { }
-          try { item.Exception.Source = lines[1].Trim(); }
+          try { sample.Exception.Source = lines[1].Trim(); }
           catch { }
         }
         else
@@ -350,7 +344,7 @@ namespace TortaTec
           return;
         }
 
-        TortaTec.Reporting.ReportError(item);
+        TortaTec.Reporting.ReportError(sample);
       }
       catch { }
     }
@@ -361,7 +355,7 @@ namespace TortaTec
     {
       try
       {
-        TortaTec.ErrorReporting.ErrorSample item = new TortaTec.ErrorReporting.ErrorSample()
+        TortaTec.ErrorReporting.ErrorSample sample = new TortaTec.ErrorReporting.ErrorSample()
         {
           App = "ZpsX.CC",
           Group = "COM",
@@ -388,7 +382,7 @@ namespace TortaTec
           {
             if(line.Contains("TortaTec"))
             {
-              item.Exception.Source = line.Trim();
+              sample.Exception.Source = line.Trim();
               break;
             }
           }
@@ -397,10 +391,10 @@ namespace TortaTec
         // Report still carries the full exception text.
         if(exception is System.IO.FileNotFoundException)
         {
-          item.Exception.Message = "FileNotFoundException";
+          sample.Exception.Message = "FileNotFoundException";
         }
 
-        TortaTec.Reporting.ReportError(item);
+        TortaTec.Reporting.ReportError(sample);
       }
       catch { }
     }
@@ -423,10 +417,10 @@ namespace TortaTec
         Info = a.Info
       };
     }
-    public Response ToResponse(WcfMessenger.Response a, bool throwTryItAgaing = true)
+    public Response ToResponse(WcfMessenger.Response a, bool throwTryItAgain = true)
     {
       // DoIt's retry passes false, so a repeated TryItAgain is returned instead of thrown.
-      if(throwTryItAgaing && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
+      if(throwTryItAgain && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
 
       return new Response()
       {
@@ -437,9 +431,9 @@ namespace TortaTec
         Result = a.Result,
       };
     }
-    public Response ToResponse(WcfMessenger.ResponseOfArrayOfMessage_PF9ytw3G a, bool throwTryItAgaing = true)
+    public Response ToResponse(WcfMessenger.ResponseOfArrayOfMessage_PF9ytw3G a, bool throwTryItAgain = true)
     {
-      if(throwTryItAgaing && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
+      if(throwTryItAgain && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
 
       return new Response()
       {
@@ -469,35 +463,35 @@ namespace TortaTec
       {
         Version += string.Format(" Zps:({0})", version);
       }
-      return DoIt((throwTryItAgaing) =>
+      return DoIt((throwTryItAgain) =>
       {
         // A non-empty token is logged as "***". A null or empty one is logged as it is.
         AddHistory("Init(culture:{0}, accessToken:{1}, deviceId:{2}, logId:{3}, version:{4}", culture, string.IsNullOrEmpty(accessToken) ? accessToken : "***", deviceId, logId, version);
-        return ToResponse(Api.Init(culture, accessToken, deviceId, logId, develop), throwTryItAgaing);
+        return ToResponse(Api.Init(culture, accessToken, deviceId, logId, develop), throwTryItAgain);
       });
     }
     public Response Get()
     {
-      return DoIt((throwTryItAgaing) =>
+      return DoIt((throwTryItAgain) =>
       {
         AddHistory("Get()");
-        return ToResponse(Api.Get(), throwTryItAgaing);
+        return ToResponse(Api.Get(), throwTryItAgain);
       });
     }
     public Response Delete(string[] id)
     {
-      return DoIt((throwTryItAgaing) =>
+      return DoIt((throwTryItAgain) =>
       {
         AddHistory("Delete({0})", string.Join(",", id));
-        return ToResponse(Api.Delete(id), throwTryItAgaing);
+        return ToResponse(Api.Delete(id), throwTryItAgain);
       });
     }
     public Response UpdateState(string[] id, MsgState state)
     {
-      return DoIt((throwTryItAgaing) =>
+      return DoIt((throwTryItAgain) =>
       {
         AddHistory("UpdateState(id:[{0}], state:{1})", string.Join(",", id), state);
-        return ToResponse(Api.UpdateState(id, (WcfMessenger.MsgState)state), throwTryItAgaing);
+        return ToResponse(Api.UpdateState(id, (WcfMessenger.MsgState)state), throwTryItAgain);
       });
     }
   }

@@ -46,8 +46,8 @@ namespace ValmeRa
         public static void Enumerate(string path, string filePattern, string directoryPattern, Action<string> onFile, Action<string> onDirectory)
         {
             // Files are reported before directories, each at top level only.
-            foreach (var dir in Directory.EnumerateFiles(path, filePattern, SearchOption.TopDirectoryOnly))
-                onFile(dir);
+            foreach (var file in Directory.EnumerateFiles(path, filePattern, SearchOption.TopDirectoryOnly))
+                onFile(file);
             foreach (var dir in Directory.EnumerateDirectories(path, directoryPattern, SearchOption.TopDirectoryOnly))
                 onDirectory(dir);
         }
@@ -81,24 +81,24 @@ namespace ValmeRa
         /// </summary>
         public static bool FileExists(string path)
         {
-            bool r = false;
+            bool exists = false;
             try
             {
-                r = File.Exists(path);
+                exists = File.Exists(path);
             }
             catch { }
-            return r;
+            return exists;
         }
 
         public static bool DirectoryExists(string path)
         {
-            bool r = false;
+            bool exists = false;
             try
             {
-                r = Directory.Exists(path);
+                exists = Directory.Exists(path);
             }
             catch { }
-            return r;
+            return exists;
         }
 
         /// <summary>
@@ -109,51 +109,51 @@ namespace ValmeRa
         public static void CopyStream(Stream src, Stream dest, int kbPerSec = 0)
         {
             // NOTE: Use multiple of 4096
-            byte[] fbuffer = new byte[8192];
-            int read = 0;
-            int kbtotal = 0;
+            byte[] buffer = new byte[8192];
+            int bytesRead = 0;
+            int bytesWritten = 0;
             Stopwatch watch = new Stopwatch();
             watch.Start();
 
             do
             {
-                read = src.Read(fbuffer, 0, fbuffer.Length);
-                if (read > 0)
+                bytesRead = src.Read(buffer, 0, buffer.Length);
+                if (bytesRead > 0)
                 {
-                    dest.Write(fbuffer, 0, read);
+                    dest.Write(buffer, 0, bytesRead);
 
                     // Throttle?
                     if (kbPerSec > 0)
                     {
-                        kbtotal += read;
+                        bytesWritten += bytesRead;
                         // Checked only after whole buffers, so a window can go up to one buffer
                         // past the limit.
-                        if (kbtotal / 1024 >= kbPerSec)
+                        if (bytesWritten / 1024 >= kbPerSec)
                         {
                             int delay = 1000 - (int)watch.ElapsedMilliseconds;
                             if (delay > 0)
                                 Thread.Sleep(delay);
                             watch.Restart();
-                            kbtotal = 0;
+                            bytesWritten = 0;
                         }
                     }
                 }
             }
-            while (read > 0);
+            while (bytesRead > 0);
         }
 
         public static void CopyFile(string src, string dest, bool overwrite = false, int kbPerSec = 0, FileShare srcFileShare = FileShare.Read)
         {
-            using (var fsOut = OpenFileStream(src, FileMode.Open, FileAccess.Read, srcFileShare, 250))
+            using (var srcStream = OpenFileStream(src, FileMode.Open, FileAccess.Read, srcFileShare, 250))
             {
                 // CreateNew makes the copy fail when dest exists and overwrite is off.
-                using (var fsIn = OpenFileStream(dest, overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write, FileShare.None, 250))
+                using (var destStream = OpenFileStream(dest, overwrite ? FileMode.Create : FileMode.CreateNew, FileAccess.Write, FileShare.None, 250))
                 {
-                    CopyStream(fsOut, fsIn, kbPerSec);
-                    fsIn.Close();
+                    CopyStream(srcStream, destStream, kbPerSec);
+                    destStream.Close();
                 }
 
-                fsOut.Close();
+                srcStream.Close();
             }
         }
 
@@ -172,9 +172,9 @@ namespace ValmeRa
                     // exhausted timeout rethrow.
                     if (IsFileLocked(e) && timeout > 0)
                     {
-                        var to = Math.Min(50, Math.Max(0, timeout));
-                        Thread.Sleep(to);
-                        timeout -= to;
+                        var ms = Math.Min(50, Math.Max(0, timeout));
+                        Thread.Sleep(ms);
+                        timeout -= ms;
                     }
                     else
                         throw;
@@ -217,9 +217,9 @@ namespace ValmeRa
                 {
                     if (timeout <= 0)
                         throw;
-                    var to = Math.Min(50, Math.Max(0, timeout));
-                    Thread.Sleep(to);
-                    timeout -= to;
+                    var ms = Math.Min(50, Math.Max(0, timeout));
+                    Thread.Sleep(ms);
+                    timeout -= ms;
                 }
             }
         }

@@ -72,12 +72,12 @@ namespace WcfServiceLibrary
                     var fullText = string.Format("{0} {1} {2}", DateTime.Now.ToString(), !string.IsNullOrEmpty(LogId) ? (string.Format("[{0}]", LogId)) : "", text);
                     // Retries for up to 1000 ms when another writer holds the file, since it is
                     // opened with no sharing.
-                    using (var f = FileHelper.OpenFileStream(GetPath(name), FileMode.Append, FileAccess.Write, FileShare.None, 1000))
+                    using (var log = FileHelper.OpenFileStream(GetPath(name), FileMode.Append, FileAccess.Write, FileShare.None, 1000))
                     {
-                        var s = new StreamWriter(f);
-                        s.WriteLine(fullText);
-                        s.Close();
-                        f.Close();
+                        var sw = new StreamWriter(log);
+                        sw.WriteLine(fullText);
+                        sw.Close();
+                        log.Close();
                     }
                 }
             }
