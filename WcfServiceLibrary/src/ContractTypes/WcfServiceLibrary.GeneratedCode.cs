@@ -7,7 +7,7 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://miviria.com/services/zpsx")]
     [System.Xml.Serialization.XmlRootAttribute("GetAccountResponse", Namespace="http://miviria.com/services/zpsx", IsNullable=false)]
-    public class GetAccountResponse1 {
+    public class GetAccountResponse {
         
         private ResponseOfAccountAuv6JBLf getAccountResultField;
         

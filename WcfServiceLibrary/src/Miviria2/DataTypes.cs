@@ -3,8 +3,6 @@ namespace WcfServiceLibrary.Miviria2 {
     using System.Runtime.Serialization;
     
     
-    // Album, Licence and ResponseOfPhotoAuv6JBLf stand in ContractTypes/Reference.2.cs.
-    
     /// <summary>
     /// The reply of every operation: Code is set on failures and on warnings such as W_MIVIRIA_RENAMED.
     /// </summary>

@@ -6,7 +6,7 @@ namespace WcfServiceLibrary.ContractTypes
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ArrayOfLicenseUsage", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute("ArrayOfLicenseUsage", Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
-    public class ArrayOfLicenseUsage1 {
+    public class ArrayOfLicenseUsage {
         
         private LicenseUsage[] licenseUsageField;
         

@@ -1,6 +1,0 @@
-namespace WcfServiceLibrary.Services
-{
-    internal partial class FacebookService : IService
-    {
-    }
-}
