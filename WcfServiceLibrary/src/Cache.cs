@@ -51,10 +51,10 @@ namespace WcfServiceLibrary
         {
             get
             {
-                string[] culture = null;
-                Helper.Lock(Items, () => { culture = Items.Keys.ToArray(); });
+                string[] cultures = null;
+                Helper.Lock(Items, () => { cultures = Items.Keys.ToArray(); });
 
-                return culture;
+                return cultures;
             }
         }
 
@@ -84,8 +84,8 @@ namespace WcfServiceLibrary
             {
                 if (Items.ContainsKey(culture))
                 {
-                    CacheItem x = Items[culture].Find(path, false);
-                    item = x != null ? x.Value : null;
+                    CacheItem node = Items[culture].Find(path, false);
+                    item = node != null ? node.Value : null;
                 }
             });
             return item;
@@ -131,9 +131,9 @@ namespace WcfServiceLibrary
                     // as incomplete.
                     if (parent != null && parent.Value != null && parent.Value.Count != null)
                     {
-                        IEnumerable<Item> ls = parent.Items.Where(a => a.Value != null && a.Value.Value != null).Select(a => a.Value.Value).Where(a => a.Index != null);
-                        if (ls.Count() == (int)parent.Value.Count.Value)
-                            list = ls.OrderBy(a => a.Index.Value).ToArray();
+                        IEnumerable<Item> children = parent.Items.Where(a => a.Value != null && a.Value.Value != null).Select(a => a.Value.Value).Where(a => a.Index != null);
+                        if (children.Count() == (int)parent.Value.Count.Value)
+                            list = children.OrderBy(a => a.Index.Value).ToArray();
                     }
                 }
             });
@@ -148,15 +148,15 @@ namespace WcfServiceLibrary
         {
             Helper.Lock(Items, () =>
             {
-                foreach (string c in Items.Keys)
+                foreach (string culture in Items.Keys)
                 {
                     if (path == null)
-                        Items[c].Items.Clear();
+                        Items[culture].Items.Clear();
                     else if (path.Length == 1)
-                        Items[c].Items.Remove(path.First());
+                        Items[culture].Items.Remove(path.First());
                     else
                     {
-                        CacheItem parent = Items[c].Find(path.Take(path.Length - 1).ToArray(), false);
+                        CacheItem parent = Items[culture].Find(path.Take(path.Length - 1).ToArray(), false);
                         if (parent != null)
                         {
                             parent.Items.Remove(path.Last());

@@ -115,9 +115,9 @@ namespace WcfServiceLibrary
 				{
 					if (Helper.PathContains(node.Value.Path, path))
 					{
-						var n = node;
+						var removed = node;
 						node = node.Next;
-						changes.Remove(n);
+						changes.Remove(removed);
 					}
 					else
 						node = node.Next;
@@ -138,7 +138,7 @@ namespace WcfServiceLibrary
 				Helper.Lock(changes, () =>
 				{
 					// Add changes in reversed order to the List
-					var l = new List<Change>();
+					var list = new List<Change>();
 					// Walks newest to oldest and breaks at the first number below firstNumber,
 					// since numbers only decrease in this direction.
 					for (var node = changes.Last; node != null; node = node.Previous)
@@ -148,17 +148,17 @@ namespace WcfServiceLibrary
 						if (node.Value.Number > lastNumber)
 							continue;
 						if (node.Value.ChangeType == ChangeType.UnknownAll)
-							l.Add(new Change() { ChangeTime = node.Value.ChangeTime, ChangeType = ChangeType.Unknown,  InsertTime = node.Value.InsertTime, ItemType = node.Value.ItemType, Number = node.Value.Number, Path = path });
+							list.Add(new Change() { ChangeTime = node.Value.ChangeTime, ChangeType = ChangeType.Unknown,  InsertTime = node.Value.InsertTime, ItemType = node.Value.ItemType, Number = node.Value.Number, Path = path });
 						else
 							if (Helper.PathContains(node.Value.Path, path) && (node.Value.ItemType & filter) > 0)
-								l.Add(node.Value);
+								list.Add(node.Value);
 					}
 
 					// Reverse list
-					l.Reverse();
+					list.Reverse();
 
 					// Convert to an array
-					result = l.ToArray();
+					result = list.ToArray();
 				});
 			}
 

@@ -144,10 +144,10 @@ namespace WcfServiceLibrary
                         body.Write(part.Value, 0, part.Value.Length);
                     byte[] reply;
                     using (var response = request.GetResponse())
-                    using (var stream2 = response.GetResponseStream())
+                    using (var replyStream = response.GetResponseStream())
                     {
                         var memory = new MemoryStream();
-                        stream2.CopyTo(memory);
+                        replyStream.CopyTo(memory);
                         reply = memory.ToArray();
                     }
                     var value = callback(reply);

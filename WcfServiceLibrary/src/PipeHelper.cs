@@ -23,21 +23,21 @@ namespace WcfServiceLibrary
         /// <summary>
         /// Runs on its own thread for a single client. Errors are logged and the pipe is released.
         /// </summary>
-        private static void pipeWrite(object arg)
+        private static void PipeWriteThread(object arg)
         {
-            PipeWriteThreadArg a = (PipeWriteThreadArg)arg;
+            PipeWriteThreadArg threadArg = (PipeWriteThreadArg)arg;
             try
             {
-                a.Pipe.WaitForConnection();
-                Write(a.Stream, a.Pipe);
-                a.Pipe.WaitForPipeDrain();
-                a.Pipe.Close();
+                threadArg.Pipe.WaitForConnection();
+                Write(threadArg.Stream, threadArg.Pipe);
+                threadArg.Pipe.WaitForPipeDrain();
+                threadArg.Pipe.Close();
             }
             catch (Exception ex)
             {
-                if (a.Log != null)
-                    a.Log.Error(String.Format("PipeServer: {0}", ex.Message));
-                a.Pipe.Dispose();
+                if (threadArg.Log != null)
+                    threadArg.Log.Error(String.Format("PipeServer: {0}", ex.Message));
+                threadArg.Pipe.Dispose();
             }
         }
 
@@ -49,8 +49,8 @@ namespace WcfServiceLibrary
             NamedPipeServerStream pipe = new NamedPipeServerStream(pipeName, PipeDirection.InOut);
 
             // A background thread, so a pipe that no client opens does not keep the host alive.
-            Thread t = new Thread(new ParameterizedThreadStart(pipeWrite)) { IsBackground = true };
-            t.Start(new PipeWriteThreadArg() { Stream = stream, Pipe = pipe, Log = log });
+            Thread thread = new Thread(new ParameterizedThreadStart(PipeWriteThread)) { IsBackground = true };
+            thread.Start(new PipeWriteThreadArg() { Stream = stream, Pipe = pipe, Log = log });
 
             return pipeName;
         }
@@ -134,9 +134,9 @@ namespace WcfServiceLibrary
             {
                 try
                 {
-                    PipeStream.PacketType pt = (PipeStream.PacketType)pipeRead.ReadInt32();
+                    PipeStream.PacketType type = (PipeStream.PacketType)pipeRead.ReadInt32();
 
-                    switch (pt)
+                    switch (type)
                     {
                         case PipeStream.PacketType.EOF:
                             return;

@@ -104,19 +104,19 @@ namespace WcfServiceLibrary
 				throw new AbortException();
 
 			var r = new BinaryReader(pipe);
-			var readed = 0;
+			var total = 0;
 
 			// Finish the previous packet's leftover payload first, otherwise its bytes would be
 			// taken for a packet type.
 			if (leftRead > 0)
 			{
-				var realReaded = ReadPayload(buffer, offset + readed, Math.Min(leftRead, count - readed));
-				readed += realReaded;
-				position += realReaded;
-				leftRead -= realReaded;
+				var read = ReadPayload(buffer, offset + total, Math.Min(leftRead, count - total));
+				total += read;
+				position += read;
+				leftRead -= read;
 			}
 
-			while (readed != count)
+			while (total != count)
 			{
 				var type = (PacketType)r.ReadInt32();
 				switch (type)
@@ -124,7 +124,7 @@ namespace WcfServiceLibrary
 					case PacketType.EOF:
 						// EOF may return fewer bytes than requested, including zero.
 						EOF = true;
-						return readed;
+						return total;
 
 					case PacketType.Abort:
 						Aborted = true;
@@ -135,27 +135,27 @@ namespace WcfServiceLibrary
 						break;
 
 					case PacketType.Data:
-						var realSize = r.ReadInt32();
-						var realReaded = ReadPayload(buffer, offset + readed, Math.Min(realSize, count - readed));
-						readed += realReaded;
-						position += realReaded;
+						var size = r.ReadInt32();
+						var read = ReadPayload(buffer, offset + total, Math.Min(size, count - total));
+						total += read;
+						position += read;
 
 						// For example, a 100-byte packet read into a 40-byte request leaves 60 for
 						// the next call.
-						leftRead = realSize - realReaded;
+						leftRead = size - read;
 						break;
 
 					case PacketType.Error:
 						r.ReadInt32();
 						var len = r.ReadInt32();
-						var bb = r.ReadBytes(len);
-						throw new ResponseException(new Response() { Error = new Error { Code = ErrorCode.StreamError, Message = Encoding.Unicode.GetString(bb) } });
+						var message = r.ReadBytes(len);
+						throw new ResponseException(new Response() { Error = new Error { Code = ErrorCode.StreamError, Message = Encoding.Unicode.GetString(message) } });
 
 					default:
 						throw new Exception("Unknown PacketType");
 				}
 			}
-			return readed;
+			return total;
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace WcfServiceLibrary
 		{
 			var w = new BinaryWriter(pipe);
 			w.Write((int)PacketType.Data);
-			w.Write((Int32)count);
+			w.Write(count);
 			pipe.Write(buffer, offset, count);
 		}
 

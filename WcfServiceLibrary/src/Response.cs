@@ -5,8 +5,8 @@ using WcfServiceLibrary.Resources;
 
 namespace WcfServiceLibrary
 {
-	/// <summary>汎用的な結果クラス。</summary>
-	/// <typeparam name="T">型パラメータです</typeparam>
+	/// <summary>The reply of every call.</summary>
+	/// <typeparam name="T">The type of Result.</typeparam>
 	[DataContract]
 	public class Response<T>
 	{

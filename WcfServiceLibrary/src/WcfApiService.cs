@@ -34,7 +34,7 @@ namespace WcfServiceLibrary
       /// <summary>
       /// Set by SetOfflineMode for the whole process; the services then call http://localhost:82/.
       /// </summary>
-      public static bool OffineMode;
+      public static bool OfflineMode;
 
       public static Cache Cache = new Cache();
 
@@ -70,7 +70,7 @@ namespace WcfServiceLibrary
       ChangesPause changesPause;
 
       string executingLog = "";
-      Stopwatch wath = new Stopwatch();
+      Stopwatch watch = new Stopwatch();
 
       #region Call handling
 
@@ -88,14 +88,14 @@ namespace WcfServiceLibrary
       /// The ready-made replies (Response&lt;T&gt;.OK, TryItAgain, ...) are shared objects, so every
       /// reply is copied before ChangeNumber is set on it.
       /// </summary>
-      static Response<TO> Map<TI, TO>(Response<TI> a, Func<TI, TO> result)
+      static Response<TO> Map<TI, TO>(Response<TI> response, Func<TI, TO> convert)
       {
-         return new Response<TO> { ChangeNumber = a.ChangeNumber, OpenUrl = a.OpenUrl, Error = a.Error, Warning = a.Warning, UICallback = a.UICallback, Timestamp = a.Timestamp, Result = a.Result == null ? default(TO) : result(a.Result) };
+         return new Response<TO> { ChangeNumber = response.ChangeNumber, OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, UICallback = response.UICallback, Timestamp = response.Timestamp, Result = response.Result == null ? default(TO) : convert(response.Result) };
       }
 
-      static Response ToResponse(Response<object> a)
+      static Response ToResponse(Response<object> response)
       {
-         return new Response { ChangeNumber = a.ChangeNumber, OpenUrl = a.OpenUrl, Error = a.Error, Warning = a.Warning, UICallback = a.UICallback, Timestamp = a.Timestamp, Result = a.Result };
+         return new Response { ChangeNumber = response.ChangeNumber, OpenUrl = response.OpenUrl, Error = response.Error, Warning = response.Warning, UICallback = response.UICallback, Timestamp = response.Timestamp, Result = response.Result };
       }
 
       Response<T> Run<T>(string log, string[] path, Func<Response<T>> action)
@@ -157,9 +157,9 @@ namespace WcfServiceLibrary
             msg = ToResponse(response);
             OnResponse(msg);
          }
-         catch (Exception message)
+         catch (Exception secondError)
          {
-            try { msg = Response<object>.UnknownError(string.Format("Error1:{0}\r\n\r\nError2:{1}", error.Message, message.Message), string.Format("Error1:{0}\r\n\r\nError2:{1}", error.ToString(), message.ToString())); }
+            try { msg = Response<object>.UnknownError(string.Format("Error1:{0}\r\n\r\nError2:{1}", error.Message, secondError.Message), string.Format("Error1:{0}\r\n\r\nError2:{1}", error.ToString(), secondError.ToString())); }
             catch { msg = Response<object>.UnknownError("UnknownError(233)"); }
          }
 
@@ -172,21 +172,21 @@ namespace WcfServiceLibrary
       /// </summary>
       void OnExecuting(string log)
       {
-         var crc = new CultureInfo(culture);
-         Thread.CurrentThread.CurrentCulture = crc;
-         Thread.CurrentThread.CurrentUICulture = crc;
+         var cultureInfo = new CultureInfo(culture);
+         Thread.CurrentThread.CurrentCulture = cultureInfo;
+         Thread.CurrentThread.CurrentUICulture = cultureInfo;
 
          executingLog = log;
          Log.Write(log);
-         wath.Restart();
+         watch.Restart();
       }
 
       void OnExecuted(string log)
       {
-         wath.Stop();
+         watch.Stop();
 
-         Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", wath.ElapsedMilliseconds));
-         if (wath.ElapsedMilliseconds > 3000)
+         Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", watch.ElapsedMilliseconds));
+         if (watch.ElapsedMilliseconds > 3000)
             Log.Write("!!!!!!!!!!!!!!!!!!!! TIMEOUT !!!!!!!!!!!!!!!!!!!!!!!");
       }
 
@@ -334,7 +334,7 @@ namespace WcfServiceLibrary
       public void SetOfflineMode(bool value)
       {
          Log.Write(string.Format("SetOfflineMode({0})", value));
-         OffineMode = value;
+         OfflineMode = value;
       }
 
       public Response Init(string culture, string accessToken, string deviceId, string logId, bool develop)

@@ -327,10 +327,8 @@ namespace WcfServiceLibrary
         public long? Count 
         { 
             get {
-                long? f = Files;
-                long? fo = Folders;
-                if (!f.HasValue || !fo.HasValue) return null;
-                return f + fo;
+                if (!Files.HasValue || !Folders.HasValue) return null;
+                return Files + Folders;
             }
         }
 

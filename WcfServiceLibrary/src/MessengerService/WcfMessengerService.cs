@@ -51,10 +51,10 @@ namespace WcfServiceLibrary.MessengerService
                // run without its lock. An entry removed meanwhile is still polled this round.
                Helper.Lock(Messages, () => messages = new Dictionary<TokenInfo, ServerResponse>(Messages));
 
-               foreach (var i in messages)
+               foreach (var entry in messages)
                {
-                  var item = i.Value;
-                  var info = i.Key; 
+                  var item = entry.Value;
+                  var info = entry.Key; 
 
                   try
                   {
@@ -82,9 +82,9 @@ namespace WcfServiceLibrary.MessengerService
                            // Reports changes only for messages that carry Changed entries and
                            // whose Id is not cached yet. This must run before the cache is
                            // replaced below, or every message would already look known.
-                           foreach (var _ in result.Object.Where(_ => _.Changed != null && !item.Messages.Any(__ => __.Id == _.Id)))
+                           foreach (var message in result.Object.Where(message => message.Changed != null && !item.Messages.Any(known => known.Id == message.Id)))
                            {
-                              foreach (var changed in _.Changed)
+                              foreach (var changed in message.Changed)
                                  WcfApiService.Changes.Add(changed, ItemType.Folder | ItemType.File, ChangeType.Create);
                            }
 
@@ -122,9 +122,9 @@ namespace WcfServiceLibrary.MessengerService
       /// <summary>
       /// MsgState is cast by numeric value, so both enums must keep matching underlying values.
       /// </summary>
-      static Message ToMessage(WcfServiceLibrary.Messenger.Message a)
+      static Message ToMessage(WcfServiceLibrary.Messenger.Message message)
       {
-         return new Message() { Id = a.Id, Content = a.Content, State = (MsgState)a.State };
+         return new Message() { Id = message.Id, Content = message.Content, State = (MsgState)message.State };
       }
 
       /// <summary>
@@ -157,7 +157,7 @@ namespace WcfServiceLibrary.MessengerService
       {
          get
          {
-            if (WcfApiService.OffineMode)
+            if (WcfApiService.OfflineMode)
                return "http://localhost:82/";
 
             if (develop)
@@ -192,7 +192,7 @@ namespace WcfServiceLibrary.MessengerService
       }
 
       string executingLog = "";
-      Stopwatch wath = new Stopwatch();
+      Stopwatch watch = new Stopwatch();
 
       Response ToErrorResponse(string message)
       {
@@ -231,9 +231,9 @@ namespace WcfServiceLibrary.MessengerService
                msg = OnResponse(Response<object>.UnknownError(error));
             }
          }
-         catch (Exception message)
+         catch (Exception secondError)
          {
-            try { msg = Response<object>.UnknownError(string.Format("Error1:{0}\r\n\r\nError2:{1}", error.Message, message.Message), string.Format("Error1:{0}\r\n\r\nError2:{1}", error.ToString(), message.ToString())); }
+            try { msg = Response<object>.UnknownError(string.Format("Error1:{0}\r\n\r\nError2:{1}", error.Message, secondError.Message), string.Format("Error1:{0}\r\n\r\nError2:{1}", error.ToString(), secondError.ToString())); }
             catch { msg = Response<object>.UnknownError("UnknownError(233)"); }
          }
 
@@ -246,21 +246,21 @@ namespace WcfServiceLibrary.MessengerService
       /// </summary>
       void OnExecuting(string log)
       {
-         var crc = new CultureInfo(culture);
-         Thread.CurrentThread.CurrentCulture = crc;
-         Thread.CurrentThread.CurrentUICulture = crc;
+         var cultureInfo = new CultureInfo(culture);
+         Thread.CurrentThread.CurrentCulture = cultureInfo;
+         Thread.CurrentThread.CurrentUICulture = cultureInfo;
 
          executingLog = log;
          Log.Write(log);
-         wath.Restart();
+         watch.Restart();
       }
 
       void OnExecuted(string log)
       {
-         wath.Stop();
+         watch.Stop();
 
-         Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", wath.ElapsedMilliseconds));
-         if (wath.ElapsedMilliseconds > 3000)
+         Log.Write(executingLog + " => " + log + string.Format(" Elapsed: {0}ms", watch.ElapsedMilliseconds));
+         if (watch.ElapsedMilliseconds > 3000)
             Log.Write("!!!!!!!!!!!!!!!!!!!! TIMEOUT !!!!!!!!!!!!!!!!!!!!!!!");
       }
 
@@ -401,7 +401,7 @@ namespace WcfServiceLibrary.MessengerService
          }
          catch (Exception error)
          {
-            return (Response<Message[]>)OnError(error);
+            return OnError(error);
          }
 
       }

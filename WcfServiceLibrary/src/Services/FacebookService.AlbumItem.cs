@@ -9,7 +9,6 @@ namespace WcfServiceLibrary.Services
 {
 	partial class FacebookService : IService
 	{
-		#region JSON相关方法
 		private Item AlbumToItem(dynamic album)
 		{
 			Item item = new Item();
@@ -30,16 +29,13 @@ namespace WcfServiceLibrary.Services
 			item.AllowedOperations = new AllowedOperations { SupportedFormats = SupportedFormats, EnumFiles = true, EnumFolders = false, Delete = false, GetImage = true, SortKeys = null, UpdateStream = false };
 			item.CustomOperations = null;
 			item.Icons = ToIcons(album.privacy);
-			Item array = item;
 			// The match is exact and case-sensitive, so only an album named exactly "Profile
 			// Pictures" has CreateFile cleared.
-			bool flag = array.DisplayName == "Profile Pictures";
-			if (flag)
+			if (item.DisplayName == "Profile Pictures")
 			{
-				array.AllowedOperations.CreateFile = null;
+				item.AllowedOperations.CreateFile = null;
 			}
-			return array;
+			return item;
 		}
-		#endregion JSON相关方法
 	}
 }

@@ -20,7 +20,7 @@ namespace WcfServiceLibrary.Services {
                 // folder.
                 return Get(Helper.PathAdd(path, album.id));
             }
-            return (Response<Item>)Response<object>.NotAllowed;
+            return Response<object>.NotAllowed;
         }
 
         public Response<Item> CreateFile(string[] path, string name, Stream stream) {
@@ -35,7 +35,7 @@ namespace WcfServiceLibrary.Services {
                 });
                 return Get(Helper.PathAdd(path, photo.id));
             }
-            return (Response<Item>)Response<object>.NotAllowed;
+            return Response<object>.NotAllowed;
         }
 
         public Response Delete(string[] path) {
@@ -88,25 +88,25 @@ namespace WcfServiceLibrary.Services {
         public Response<Stream> GetFileStream(string[] path, string name) {
             // Only the unnamed default stream is served; any named stream is refused.
             if(!string.IsNullOrEmpty(name))
-                return (Response<Stream>)Response<object>.NotAllowed;
+                return Response<object>.NotAllowed;
             CheckPath(path);
             if(IsPhoto(path)) {
-                dynamic pic = fb.Get($"/{path.Last()}?fields=images");
+                dynamic photo = fb.Get($"/{path.Last()}?fields=images");
                 var list = new List<FbPhoto>();
                 // The dynamic JSON array is cast to IEnumerable so foreach can walk it.
-                foreach(var image in (IEnumerable)pic.images)
+                foreach(var image in (IEnumerable)photo.images)
                     list.Add(new FbPhoto {
                         Height = (long)((dynamic)image).height,
                         Url = (string)((dynamic)image).source
                     });
                 // Ordering by Height and taking the last entry picks the tallest image, e.g.
                 // heights 130, 480, 960 give the 960 one; an empty images list makes Last throw.
-                string pic800 = list.OrderBy(a => a.Height).Last().Url;
-                return (Response<Stream>)new Response {
-                    Result = Helper.OpenStreamUrl(pic800)
+                string url = list.OrderBy(a => a.Height).Last().Url;
+                return new Response {
+                    Result = Helper.OpenStreamUrl(url)
                 };
             }
-            return (Response<Stream>)Response<object>.NotAllowed;
+            return Response<object>.NotAllowed;
         }
     }
 }

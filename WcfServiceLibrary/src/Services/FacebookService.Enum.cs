@@ -29,19 +29,16 @@ namespace WcfServiceLibrary.Services
                     var list = new List<Item>();
 
                     var query = "/me?fields=id,name,link,updated_time,albums{id}";
-                    dynamic part1 = fb.Get(query);
-                    dynamic part2 = CheckResult(part1);
-                    if (part2 != null)
+                    dynamic me = fb.Get(query);
+                    dynamic check = CheckResult(me);
+                    if (check != null)
                     {
-                        return part2;
+                        return check;
                     }
 
                     // The root always lists exactly one folder, the account.
-                    var accountItem = AccountToItem(part1);
-                    list.Add(accountItem);
-                    var resp = new Response<Item[]>();
-                    resp.Result = list.ToArray();
-                    return resp;
+                    list.Add(AccountToItem(me));
+                    return new Response<Item[]> { Result = list.ToArray() };
                 }
                 return new Response<Item[]>() { Result = new Item[0] };
             }
@@ -55,27 +52,27 @@ namespace WcfServiceLibrary.Services
                     {
 
 
-                        dynamic part1 = fb.Get(query);
+                        dynamic page = fb.Get(query);
                         // A non-null result from CheckResult is returned as the whole response, so
                         // albums gathered from earlier pages are dropped rather than returned in
                         // part.
-                        dynamic part2 = CheckResult(part1);
-                        if (part2 != null)
+                        dynamic check = CheckResult(page);
+                        if (check != null)
                         {
-                            return part2;
+                            return check;
                         }
 
-                        foreach (var item in part1.data)
+                        foreach (var item in page.data)
                         {
                             list.Add(AlbumToItem(item));
                         }
 
                         // Paging carries the query for the following page in next; the loop stops
                         // once there is no paging or next is empty.
-                        dynamic next = part1.paging;
-                        if (next != null)
+                        dynamic paging = page.paging;
+                        if (paging != null)
                         {
-                            query = next.next;
+                            query = paging.next;
                         }
                         else
                         {
@@ -83,9 +80,7 @@ namespace WcfServiceLibrary.Services
                         }
                     } while (!string.IsNullOrEmpty(query));
 
-                    var resp = new Response<Item[]>();
-                    resp.Result = list.ToArray();
-                    return resp;
+                    return new Response<Item[]> { Result = list.ToArray() };
                 }
                 return new Response<Item[]>() { Result = new Item[0] };
             }
@@ -102,24 +97,23 @@ namespace WcfServiceLibrary.Services
                 var query = string.Format("/{0}/photos?limit=100&fields=can_delete,created_time,id,link,updated_time,height,width,images", path.Last());
                 do
                 {
-                    dynamic nested2_part1 = fb.Get(query);
+                    dynamic page = fb.Get(query);
                     // As with albums, an error on any page discards the photos already collected.
-                    var nested2_part2 = CheckResult(nested2_part1);
-                    if (nested2_part2 != null)
+                    var check = CheckResult(page);
+                    if (check != null)
                     {
-                        return nested2_part2;
+                        return check;
                     }
 
-                    foreach (var album_item in nested2_part1.data)
+                    foreach (var photo in page.data)
                     {
-                        list.Add(PhotoToItem(album_item));
+                        list.Add(PhotoToItem(photo));
                     }
 
-                    var nested3_part1 = nested2_part1.paging;
-                    if (nested3_part1 != null)
+                    var paging = page.paging;
+                    if (paging != null)
                     {
-                        var nested3_part2 = nested3_part1.next;
-                        query = nested3_part2;
+                        query = paging.next;
                     }
                     else
                     {
@@ -131,7 +125,7 @@ namespace WcfServiceLibrary.Services
             }
 
             // Any path that is not root, account or album is refused.
-            return (Response<Item[]>)Response<object>.NotAllowed;
+            return Response<object>.NotAllowed;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace WcfServiceLibrary.Services
                 };
             }
 
-            return (Response<Item>)Response<object>.NotAllowed;
+            return Response<object>.NotAllowed;
         }
     }
 }

@@ -37,9 +37,7 @@ namespace WcfServiceLibrary.Services
 				if (error != null)
 					return error;
 
-				Response response = new Response();
-				response.Result = Helper.OpenStreamUrl(me.data.url);
-				return (Response<Stream>)response;
+				return new Response { Result = Helper.OpenStreamUrl(me.data.url) };
 			}
 
 			if (IsAlbum(path))
@@ -50,9 +48,7 @@ namespace WcfServiceLibrary.Services
 				if (error != null)
 					return error;
 
-				Response response = new Response();
-				response.Result = Helper.OpenStreamUrl(cover.data.url);
-				return (Response<Stream>)response;
+				return new Response { Result = Helper.OpenStreamUrl(cover.data.url) };
 			}
 
 			if (IsPhoto(path))
@@ -64,23 +60,23 @@ namespace WcfServiceLibrary.Services
 				List<FbPhoto> photos = new List<FbPhoto>();
 				// Each entry's height and source are copied into an FbPhoto so the sizes can be
 				// sorted.
-				foreach (var i in photo.images)
+				foreach (var image in photo.images)
 				{
-					photos.Add(new FbPhoto() { Height = i.height, Url = i.source });
+					photos.Add(new FbPhoto() { Height = image.height, Url = image.source });
 				}
 
 				// Choose the smallest rendition at least as tall as the requested height, and if
 				// none is tall enough, the tallest one. Only height is compared and width plays no
 				// part. Example: renditions of 130, 480 and 720 pixels with height 500 give 720;
 				// with height 300 they give 480; with height 1000 they also give 720.
-				var All = photos.Where(a => a.Height >= height).OrderBy(a => a.Height);
+				var tallEnough = photos.Where(a => a.Height >= height).OrderBy(a => a.Height);
 
-				string url = (All.Count() > 0 ? All.First().Url : photos.OrderBy(a => a.Height).Last().Url);
-				return (Response<Stream>)new Response() { Result = Helper.OpenStreamUrl(url, null) };
+				string url = (tallEnough.Count() > 0 ? tallEnough.First().Url : photos.OrderBy(a => a.Height).Last().Url);
+				return new Response() { Result = Helper.OpenStreamUrl(url, null) };
 			}
 
 			// A path that is not an account, album or photo is refused.
-			return (Response<Stream>)Response<object>.NotAllowed;
+			return Response<object>.NotAllowed;
 		}
 
 		/// <summary>
@@ -99,7 +95,7 @@ namespace WcfServiceLibrary.Services
 		#region Unsupported methods
 		public Response<Item> CallCustomOp(string[] path, string name, ChangeList changes)
 		{
-			return (Response<Item>)Response<object>.NotAllowed;
+			return Response<object>.NotAllowed;
 		}
 
 		public static string[] SupportedFormats = new string[] { ".jpg", ".jpeg", ".jpe", ".thm", ".jps" };
@@ -113,7 +109,7 @@ namespace WcfServiceLibrary.Services
 		public Response<CanDoIt> CanMove(string[] src, string[] dst, bool localOnly)
 		{
 			// Moving is never offered, whatever the paths or localOnly.
-			return (Response<CanDoIt>)new Response() { Result = CanDoIt.No };
+			return new Response() { Result = CanDoIt.No };
 		}
 
 		/// <summary>
@@ -125,7 +121,7 @@ namespace WcfServiceLibrary.Services
 		public Response<CanDoIt> CanCopy(string[] src, string[] dst, bool localOnly)
 		{
 			// Copying is never offered, whatever the paths or localOnly.
-			return (Response<CanDoIt>)new Response() { Result = CanDoIt.No };
+			return new Response() { Result = CanDoIt.No };
 		}
 
 		/// <summary>
@@ -136,7 +132,7 @@ namespace WcfServiceLibrary.Services
 		/// <returns>service response with move destination item and result</returns>
 		public Response<Item> Move(string[] src, string[] dst)
 		{
-			return (Response<Item>)Response<object>.NotAllowed;
+			return Response<object>.NotAllowed;
 		}
 
 		/// <summary>
@@ -147,7 +143,7 @@ namespace WcfServiceLibrary.Services
 		/// <returns>service response with copy destination item and result</returns>
 		public Response<Item> Copy(string[] src, string[] dst)
 		{
-			return (Response<Item>)Response<object>.NotAllowed;
+			return Response<object>.NotAllowed;
 		}
 
 		/// <summary>
@@ -249,7 +245,7 @@ namespace WcfServiceLibrary.Services
 		/// <returns>service response with result</returns>
 		public Response<Item> UpdateImage(string[] path, RotateFlipType rotateFlip, bool isAdobeRgb)
 		{
-			return (Response<Item>)Response<object>.NotAllowed;
+			return Response<object>.NotAllowed;
 		}
 
 		public Item[] Find(Item[] items, string name, ItemType filter)
@@ -261,14 +257,14 @@ namespace WcfServiceLibrary.Services
 		public Response<Item[]> Find(string[] path, string name, ItemType filter)
 		{
 			// Lists the children of the path first; a failed listing is returned as it is.
-			var prepFind = Enum(path, filter);
+			var response = Enum(path, filter);
 
-			if (!prepFind.IsOK)
-				return prepFind;
+			if (!response.IsOK)
+				return response;
 
 			// The result is filtered in place on the same response object.
-			prepFind.Result = Find(prepFind.Result, name, filter);
-			return prepFind;
+			response.Result = Find(response.Result, name, filter);
+			return response;
 		}
 		#endregion
 

@@ -24,11 +24,9 @@ namespace WcfServiceLibrary.Services
         private Item PhotoToItem(dynamic photo)
         {
             var photos = new List<FbPhoto>();
-            foreach (dynamic imagedef in photo.images)
+            foreach (dynamic image in photo.images)
             {
-                var newphoto = new FbPhoto { Width = imagedef.width, Height = imagedef.height, Url = imagedef.source };
-                
-                photos.Add(newphoto);
+                photos.Add(new FbPhoto { Width = image.width, Height = image.height, Url = image.source });
             }
 
             // OrderBy is stable, so among equal widths the last listed wins. Last throws when the
@@ -37,7 +35,7 @@ namespace WcfServiceLibrary.Services
 
             // Missing created or updated times stay null; Version is the update time's ticks, or 0
             // without one.
-            var it = new Item
+            return new Item
             {
                 Id = photo.id,
                 DisplayName = photo.id + ".jpg",
@@ -63,7 +61,6 @@ namespace WcfServiceLibrary.Services
                 },
                 CustomOperations = null
             };
-            return it;
         }
     }
 }

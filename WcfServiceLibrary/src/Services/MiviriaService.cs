@@ -58,7 +58,7 @@ namespace WcfServiceLibrary.Services
             {
                 if (serverUrl == null)
                 {
-                    if (WcfServiceLibrary.WcfApiService.OffineMode) return "http://localhost:82";
+                    if (WcfServiceLibrary.WcfApiService.OfflineMode) return "http://localhost:82";
                     if (develop) return "http://www.dev-gallery.example";
                     // The host is chosen from the account data. Offline and develop modes return
                     // fixed URLs and do not cache them.
@@ -80,9 +80,9 @@ namespace WcfServiceLibrary.Services
         WcfServiceLibrary.SoapBinding.Logs soapLogs = new SoapBinding.Logs();
         Miviria2.ApiService3Client api;
 
-        public static int[] ToArray(IEnumerable<int> i)
+        public static int[] ToArray(IEnumerable<int> values)
         {
-            return i.ToArray();
+            return values.ToArray();
         }
 
         QuaretixAccount QuaretixAccount;
@@ -235,7 +235,7 @@ namespace WcfServiceLibrary.Services
 
         private bool IsVideo(Miviria2.Photo photo)
         {
-            return photo.MediaType == 2;
+            return photo.MediaType == Miviria2.Photo.Type.VIDEO;
         }
 
         private Icon[] ToIcons(Miviria2.Tab tab)
@@ -462,7 +462,7 @@ namespace WcfServiceLibrary.Services
             };
             // An empty list of alternate streams is reported as null, the same as when none are
             // present.
-            item.AltStreams = (photo.AltStreams == null || photo.AltStreams.Length == 0) ? null : photo.AltStreams.Select(__ => new AltStream { Name = __.Name, Size = __.Size }).ToArray();
+            item.AltStreams = (photo.AltStreams == null || photo.AltStreams.Length == 0) ? null : photo.AltStreams.Select(stream => new AltStream { Name = stream.Name, Size = stream.Size }).ToArray();
             item.CustomOperations = new CustomOperations[]{
                 new CustomOperations{  DisplayName=Text.UpdateAlbumCover, Name="UpdateAlbumCover" }
             };
@@ -678,22 +678,22 @@ namespace WcfServiceLibrary.Services
         public static object UploadOffset_Callback(byte[] response)
         {
             string text;
-            dynamic r;
+            dynamic json;
             if (response != null && response.Length > 0)
             {
                 text = Encoding.UTF8.GetString(response);
 
                 try
                 {
-                    r = Newtonsoft.Json.Linq.JObject.Parse(text);
-                    if (r.Error != null)
+                    json = Newtonsoft.Json.Linq.JObject.Parse(text);
+                    if (json.Error != null)
                     {
-                        if (r.Code != null && r.Code == "E_MIVIRIA_OBJECTEXISTS")
+                        if (json.Code != null && json.Code == "E_MIVIRIA_OBJECTEXISTS")
                             throw new ResponseException(Response<object>.AlreadyExist);
                         else
-                            throw new ResponseException(Response.UserError(r.Error.ToString(), text));
+                            throw new ResponseException(Response.UserError(json.Error.ToString(), text));
                     }
-                    return Convert.ToString(r.ID);
+                    return Convert.ToString(json.ID);
                 }
                 catch (Newtonsoft.Json.JsonReaderException ex)
                 {
@@ -918,7 +918,7 @@ namespace WcfServiceLibrary.Services
             {
                 // These operations run in the browser through OpenUrl, so the service only marks
                 // the item for a security refresh. The change path is prefixed with "znrm".
-                changes.Add(path.PathInsert("znrm", 0), ItemType.Folder, ChangeType.UpdateSecurity);
+                changes.Add(path.PathInsert(WcfApiService.MiviriaId, 0), ItemType.Folder, ChangeType.UpdateSecurity);
                 return Response<object>.OK;
             }
             else if (name == "HideTab" || name == "ShowTab")
@@ -927,7 +927,7 @@ namespace WcfServiceLibrary.Services
                 var resEx = CheckResult(res.Success, res.Code, res.Message);
                 if (resEx != null) return resEx;
 
-                changes.Add(path.PathInsert("znrm", 0), ItemType.Folder, ChangeType.UpdateSecurity);
+                changes.Add(path.PathInsert(WcfApiService.MiviriaId, 0), ItemType.Folder, ChangeType.UpdateSecurity);
                 return Response<object>.OK;
             }
             else if (IsPhoto(path) && name == "UpdateAlbumCover")
@@ -937,7 +937,7 @@ namespace WcfServiceLibrary.Services
                 if (resEx != null) return resEx;
                 // A new cover changes the album's image, so the parent album path is the one
                 // marked for an update.
-                changes.Add(path.PathParent().PathInsert("znrm", 0), ItemType.Folder, ChangeType.UpdateImage);
+                changes.Add(path.PathParent().PathInsert(WcfApiService.MiviriaId, 0), ItemType.Folder, ChangeType.UpdateImage);
                 return Response<object>.OK;
             }
 
@@ -1101,19 +1101,19 @@ namespace WcfServiceLibrary.Services
             }
 
             static List<Item> list = new List<Item>();
-            static Thread thread = new Thread(threadStart) { IsBackground = true };
+            static Thread thread = new Thread(CheckAccounts) { IsBackground = true };
 
-            static void threadStart()
+            static void CheckAccounts()
             {
                 while (true)
                 {
-                    Item[] l = null;
+                    Item[] items = null;
 
                     // Works on a copy of the list, so Add and Remove can run while the slow
                     // network calls are in progress.
                     lock (list)
-                        l = list.ToArray();
-                    foreach (var item in l)
+                        items = list.ToArray();
+                    foreach (var item in items)
                         try
                         {
                             var api = new Miviria2.ApiService3Client(GetBinding(item.ServiceUrl), new EndpointAddress(item.ServiceUrl)) { Endpoint = { EndpointBehaviors = { new CookieBehavior(item.Cookies) } } };
@@ -1129,17 +1129,17 @@ namespace WcfServiceLibrary.Services
                             }
                             else
                             {
-                                var acc = res.Result;
-                                var path = Helper.PathBuild("znrm", acc.ID);
+                                var account = res.Result;
+                                var path = Helper.PathBuild(WcfApiService.MiviriaId, account.ID);
                                 var cultures = WcfApiService.Cache.Cultures;
-                                foreach (var c in cultures)
+                                foreach (var culture in cultures)
                                 {
-                                    var wwwItem = WcfApiService.Cache.Get(c, path);
+                                    var cached = WcfApiService.Cache.Get(culture, path);
                                     // Queues a folder update for each culture whose cached version
                                     // no longer matches the account's change ticks. A culture with
                                     // no cached item is skipped.
-                                    if (wwwItem != null)
-                                        if (wwwItem.Version != (ulong)acc.Changed.GetValueOrDefault().Ticks) WcfApiService.Changes.Add(path, ItemType.Folder, ChangeType.Unknown);
+                                    if (cached != null)
+                                        if (cached.Version != (ulong)account.Changed.GetValueOrDefault().Ticks) WcfApiService.Changes.Add(path, ItemType.Folder, ChangeType.Unknown);
                                 }
                             }
                         }
@@ -1160,9 +1160,9 @@ namespace WcfServiceLibrary.Services
             {
                 lock (list)
                 {
-                    var res = list.FirstOrDefault(a => a.Token == item.Token);
-                    if (res != null)
-                        res.Count++;
+                    var existing = list.FirstOrDefault(a => a.Token == item.Token);
+                    if (existing != null)
+                        existing.Count++;
                     else
                         list.Add(item);
                 }
@@ -1172,9 +1172,9 @@ namespace WcfServiceLibrary.Services
             {
                 lock (list)
                 {
-                    var res = list.FirstOrDefault(a => a.Token == token);
+                    var existing = list.FirstOrDefault(a => a.Token == token);
                     // The entry is removed only when its last session closes.
-                    if (res != null && --res.Count <= 0) list.Remove(res);
+                    if (existing != null && --existing.Count <= 0) list.Remove(existing);
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace WcfServiceLibrary.Services
                 // again on each read.
                 if (serverUrl == null)
                 {
-                    if (WcfApiService.OffineMode)
+                    if (WcfApiService.OfflineMode)
                         return "http://localhost:82";
                     if (develop)
                     {
@@ -130,13 +130,13 @@ namespace WcfServiceLibrary.Services
         }
         Item ToItem(Account account)
         {
-            string sortigStr = null;
+            string sorting = null;
             // Each account item costs an extra round trip for the sort order. A failed or empty
             // answer leaves Sorting null, and no error is raised.
             ResponseOfstring sort = api.GetMobilePhotosSorting();
             if (sort.Success && !string.IsNullOrEmpty(sort.Result))
             {
-                sortigStr = sort.Result;
+                sorting = sort.Result;
             }
             return new Item()
             {
@@ -157,7 +157,7 @@ namespace WcfServiceLibrary.Services
                     UpdateStream = false
                 },
                 CustomOperations = null,
-                Sorting = (sortigStr==null) ? null : MiviriaService.ToSorting(sortigStr, MiviriaService.SortKeys_Photos)
+                Sorting = (sorting==null) ? null : MiviriaService.ToSorting(sorting, MiviriaService.SortKeys_Photos)
             };
         }
         bool IsVideo(Photo photo)
@@ -214,7 +214,7 @@ namespace WcfServiceLibrary.Services
                     // recursion can go at most one level deep.
                     ResponseOfAccountAuv6JBLf result = api.Login(accessToken, this.Culture);
                     if (result.Success)
-                        return ((Response<object>)Response<object>.TryItAgain);
+                        return Response<object>.TryItAgain;
                     else
                     {
                         if (result.Code.Contains("E_MIVIRIA_NEEDLOGIN"))
@@ -224,15 +224,15 @@ namespace WcfServiceLibrary.Services
                     }
                 }
                 else if (code.Contains("E_MIVIRIA_LOGINFAILED"))
-                    return (Response<object>)Response<object>.AccountCredentialsInvalid;
+                    return Response<object>.AccountCredentialsInvalid;
                 else if (code.Contains("E_MIVIRIA_SERVICENOTACTIVATED"))
-                    return (Response<object>)Response<object>.RequireAuthorization( new OpenUrl() { Url = "https://www.miviria.com/create", Width = 800, Height = 600 });
+                    return Response<object>.RequireAuthorization( new OpenUrl() { Url = "https://www.miviria.com/create", Width = 800, Height = 600 });
                 else if (code.Contains("E_MIVIRIA_UNKNOWNACCOUNTID"))
-                    return (Response<object>)Response<object>.AccountNotFound;
+                    return Response<object>.AccountNotFound;
                 else if (code.Contains("E_MIVIRIA_UNKNOWNID") || code.Contains("E_MIVIRIA_UNKNOWNALBUMID") || code.Contains("E_MIVIRIA_UNKNOWNPHOTOID") || code.Contains("E_MIVIRIA_UNKNOWNTABID"))
-                    return (Response<object>)Response<object>.NotFound;
+                    return Response<object>.NotFound;
                 else if (code.Contains("E_MIVIRIA_OPERATIONNOTALLOWED"))
-                    return (Response<object>)Response<object>.NotAllowed;
+                    return Response<object>.NotAllowed;
                 else
                     return new Response() { Error = new Error { Code = ErrorCode.UnknownError, Message = message } };
             }
@@ -253,11 +253,11 @@ namespace WcfServiceLibrary.Services
 
         public Response OnError(Exception error, string[] path)
         {
-            Response<object> e = Response<object>.UnknownError(error);
+            Response<object> response = Response<object>.UnknownError(error);
             // Appends the load-balancer cookie and the captured SOAP traffic to the error details
             // so a failure report carries the server exchange.
-            e.Error.Info += "\r\n\r\n" + string.Format("{0}\r\ncookie_ZNRM_HA_SRV:{1}\r\nSOAP LOGS:\r\n{2}", new string('-', 100), (MiviriaService.cookie_ZNRM_HA_SRV == null) ? "NULL" : MiviriaService.cookie_ZNRM_HA_SRV.Value, soapLogs);
-            return e;
+            response.Error.Info += "\r\n\r\n" + string.Format("{0}\r\ncookie_ZNRM_HA_SRV:{1}\r\nSOAP LOGS:\r\n{2}", new string('-', 100), (MiviriaService.cookie_ZNRM_HA_SRV == null) ? "NULL" : MiviriaService.cookie_ZNRM_HA_SRV.Value, soapLogs);
+            return response;
         }
 
         public Response<Item> Get(string[] path)
@@ -320,8 +320,8 @@ namespace WcfServiceLibrary.Services
                         return response;
 
                     var list = new List<Item>();
-                    foreach (var v in result.Result)
-                        list.Add(ToItem(v));
+                    foreach (var photo in result.Result)
+                        list.Add(ToItem(photo));
                     return new Response<Item[]> { Result = list.ToArray() };
                 }
                 else
@@ -423,11 +423,11 @@ namespace WcfServiceLibrary.Services
                 if (response != null)
                     return response;
 
-                string urlStream = result.Result.OriginalImageUrl;
+                string url = result.Result.OriginalImageUrl;
                 // The original file URL is fetched outside WCF, so the session cookie is copied
                 // into the request by hand.
-                string cookie_str = cookies.GetCookieHeader(new Uri(urlStream));
-                return new Response { Result = Helper.OpenStreamUrl(urlStream, cookie_str) };
+                string cookie = cookies.GetCookieHeader(new Uri(url));
+                return new Response { Result = Helper.OpenStreamUrl(url, cookie) };
             }
             else
             {
@@ -447,9 +447,9 @@ namespace WcfServiceLibrary.Services
 
                 // The preview URL is built from a server pattern by putting the requested size
                 // into the {width} and {height} placeholders.
-                string urlStream = result.Result.ImagePatternUrl.Replace("{width}", width.ToString()).Replace("{height}", height.ToString());
-                string cookie_str = cookies.GetCookieHeader(new Uri(urlStream));
-                return new Response { Result = Helper.OpenStreamUrl(urlStream, cookie_str) };
+                string url = result.Result.ImagePatternUrl.Replace("{width}", width.ToString()).Replace("{height}", height.ToString());
+                string cookie = cookies.GetCookieHeader(new Uri(url));
+                return new Response { Result = Helper.OpenStreamUrl(url, cookie) };
             }
             else
             {
@@ -587,14 +587,14 @@ namespace WcfServiceLibrary.Services
         }
         public Response<Item[]> Find(string[] path, string name, ItemType filter)
         {
-            var list = Enum(path, filter);
-            if (!list.IsOK)
-                return list;
+            var response = Enum(path, filter);
+            if (!response.IsOK)
+                return response;
 
 
 
-            list.Result = Find(list.Result, name, filter);
-            return list;
+            response.Result = Find(response.Result, name, filter);
+            return response;
         }
 
         public Response<Video> GetVideo(string[] path)
@@ -611,14 +611,14 @@ namespace WcfServiceLibrary.Services
             if (response != null)
                 return response;
 
-            Miviria2.Video zv = result.Result;
+            Miviria2.Video video = result.Result;
             return new Response<Video>
             {
                 Result = new Video
                 {
-                    Length = zv.Length,
-                    Status = zv.Status == Miviria2.Video.State.Failed ? Video.State.Failed : (zv.Status == Miviria2.Video.State.InQueue ? Video.State.InQueue : Video.State.Ready),
-                    Streams = zv.Streams == null ? null : zv.Streams.Select(a => new Video.Stream()
+                    Length = video.Length,
+                    Status = video.Status == Miviria2.Video.State.Failed ? Video.State.Failed : (video.Status == Miviria2.Video.State.InQueue ? Video.State.InQueue : Video.State.Ready),
+                    Streams = video.Streams == null ? null : video.Streams.Select(a => new Video.Stream()
                     {
                         Width = a.Width,
                         Height = a.Height,

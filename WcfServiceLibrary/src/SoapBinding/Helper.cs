@@ -23,12 +23,12 @@ namespace WcfServiceLibrary.SoapBinding
 
             for (var i = 0; i < binding.Elements.Count; i++)
             {
-                var mebe = binding.Elements[i] as System.ServiceModel.Channels.MessageEncodingBindingElement;
-                if (mebe != null)
+                var encodingElement = binding.Elements[i] as System.ServiceModel.Channels.MessageEncodingBindingElement;
+                if (encodingElement != null)
                 {
                     // Only the first encoding element is wrapped; the method returns at once, and
                     // a binding with no encoding element is left unchanged.
-                    binding.Elements[i] = new MyLoggingEncodingBindingElement(mebe, logs);
+                    binding.Elements[i] = new MyLoggingEncodingBindingElement(encodingElement, logs);
                     return;
                 }
             }
@@ -48,10 +48,10 @@ namespace WcfServiceLibrary.SoapBinding
 
             for (var i = 0; i < binding.Elements.Count; i++)
             {
-                var mebe = binding.Elements[i] as System.ServiceModel.Channels.MessageEncodingBindingElement;
-                if (mebe != null)
+                var encodingElement = binding.Elements[i] as System.ServiceModel.Channels.MessageEncodingBindingElement;
+                if (encodingElement != null)
                 {
-                    binding.Elements[i] = new MyLoggingEncodingBindingElement(mebe, logs);
+                    binding.Elements[i] = new MyLoggingEncodingBindingElement(encodingElement, logs);
                     return;
                 }
             }

@@ -137,8 +137,8 @@ namespace WcfServiceLibrary.SoapBinding
                 // The inner encoder writes first, so the log holds exactly the bytes that will be
                 // sent.
                 var result = inner.WriteMessage(message, maxMessageSize, bufferManager, messageOffset);
-                var logging = Encoding.UTF8.GetString(result.Array, result.Offset, result.Count);
-                logs.AddRequest(logging);
+                var text = Encoding.UTF8.GetString(result.Array, result.Offset, result.Count);
+                logs.AddRequest(text);
                 return result;
             }
 

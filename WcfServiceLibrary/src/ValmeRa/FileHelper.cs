@@ -136,9 +136,9 @@ namespace ValmeRa
                     // can overshoot it by up to one buffer.
                     if (kbPerSec > 0 && (totalBytesRead / 1024) >= kbPerSec)
                     {
-                        int t = 1000 - (int)sw.ElapsedMilliseconds;
-                        if (t > 0)
-                            Thread.Sleep(t);
+                        int delay = 1000 - (int)sw.ElapsedMilliseconds;
+                        if (delay > 0)
+                            Thread.Sleep(delay);
 
                         // The stopwatch and byte count start again each window, so time spent in a
                         // slow window is not carried into the next.
