@@ -50,7 +50,7 @@ namespace WcfServiceLibrary
 				item.Number = ++number;
 				changes.AddLast(item);
 
-				// Вырезать старое
+				// Cut the old ones
 				var now = DateTime.Now.Ticks;
 				// Trim from the oldest end until the list holds at most MaxCount entries and none
 				// older than MaxAge; with the defaults an entry inserted six minutes ago is

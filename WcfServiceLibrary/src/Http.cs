@@ -34,10 +34,10 @@ namespace WcfServiceLibrary
 	{
 		public void ApplyDispatchBehavior(System.ServiceModel.Description.ServiceDescription serviceDescription, System.ServiceModel.ServiceHostBase serviceHostBase)
 		{
-			foreach (var d in serviceHostBase.ChannelDispatchers)
-				foreach (var i in (d as System.ServiceModel.Dispatcher.ChannelDispatcher).Endpoints)
-					if (!i.IsSystemEndpoint)
-						i.DispatchRuntime.InstanceProvider = new InstanceProvider();
+			foreach (var dispatcher in serviceHostBase.ChannelDispatchers)
+				foreach (var endpoint in (dispatcher as System.ServiceModel.Dispatcher.ChannelDispatcher).Endpoints)
+					if (!endpoint.IsSystemEndpoint)
+						endpoint.DispatchRuntime.InstanceProvider = new InstanceProvider();
 		}
 
 		public void AddBindingParameters(System.ServiceModel.Description.ServiceDescription serviceDescription, System.ServiceModel.ServiceHostBase serviceHostBase, System.Collections.ObjectModel.Collection<System.ServiceModel.Description.ServiceEndpoint> endpoints, BindingParameterCollection bindingParameters)
